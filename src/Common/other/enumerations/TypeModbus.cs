@@ -1,0 +1,8 @@
+namespace RybFermaTypes
+{
+    public enum TypeModbus : byte
+    {
+        RTU,
+        ASCII
+    }
+}

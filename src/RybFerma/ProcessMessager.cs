@@ -1,0 +1,250 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using System.Linq;
+
+namespace RybFerma
+{
+    public partial class ProcessMessager
+        : UserControl
+    {
+        public ProcessMessager()
+        {
+            InitializeComponent();
+        }
+
+        ~ProcessMessager()
+        {
+            this.Stop();
+        }
+
+        // Project properties.
+        public string AppDir { get; set; }
+        public string ProcessName { get; set; }
+        private DateTime? DateTimeProcessMSG { get; set; }
+        private DateTime? DateTimeProcessERR { get; set; }
+        public bool Started { get; set; }
+        public bool bMessages { get; set; }
+        public bool bError { get; set; }
+
+        public void Clear()
+        {
+            Started = false;
+            timerView.Enabled = false;
+            //
+            txtMessages.Clear();
+            txtError.Clear();
+        }
+
+        public void Start()
+        {
+            // Перенесём записи прошлых лет в архив, если файл слишком велик (> 2M)
+            Int64 i1 = Utils.SizeFile(AppDir + "\\DataLog\\" + ProcessName + ".msg");
+            if (i1 > 2048L * 1024L)
+            {
+                ClearFileOldYear(AppDir + "\\DataLog\\" + ProcessName + ".msg");
+            }
+
+            Int64 i2 = Utils.SizeFile(AppDir + "\\DataLog\\" + ProcessName + ".err");
+            if (i2 > 2048L * 1024L)
+            {
+                ClearFileOldYear(AppDir + "\\DataLog\\" + ProcessName + ".err");
+            }
+
+            Started = true;
+            timerView.Enabled = true;
+        }
+
+        // Перенос записей за прошлый год в файл архива
+        protected void ClearFileOldYear(String FName)
+        {
+            string tmpF = Path.GetTempFileName();
+            String FNno = Utils.NameBakFile(FName);
+
+            // не выполняем, если файл архива уже существует
+            if (FNno != "" && !Utils.ExistsFile(FNno))
+            {
+                using (StreamReader sr = new StreamReader(FName, System.Text.Encoding.GetEncoding(1251)))
+                {
+                    using (StreamWriter sw1 = new StreamWriter(FNno, true, System.Text.Encoding.GetEncoding(1251)))
+                    {
+                        using (StreamWriter sw2 = new StreamWriter(tmpF, true, System.Text.Encoding.GetEncoding(1251)))
+                        {
+                            String line;
+                            while ((line = sr.ReadLine()) != null)
+                            {
+                                if (GetYear(line))
+                                    sw2.WriteLine(line);
+                                else
+                                    sw1.WriteLine(line);
+                            }
+                        }
+                    }
+                }
+                //
+                Utils.DeleteFile(FName);
+                Utils.MoveFile(tmpF, FName);
+            }
+        }
+
+        protected bool GetYear(String line)
+        {
+            string s = line.Trim();
+            if (s.IndexOf(DateTime.Now.Year.ToString() + "-", 0, Math.Min(5, s.Length)) != -1)
+                return true;
+            return false;
+        }
+
+        public void Stop()
+        {
+            Started = false;
+            timerView.Enabled = false;
+        }
+
+        private void LoadFileStream(string filename, ref TextBox tb)
+        {
+            try
+            {
+                String txt = "";
+                using (StreamReader sw = new StreamReader(filename, System.Text.Encoding.GetEncoding(1251)))
+                {
+                    while (!sw.EndOfStream)
+                        txt += sw.ReadLine() + "\r\n";
+                }
+                if (tb.Text.Length != txt.Length)
+                {
+                    tb.Text = txt;
+                    tb.SelectionStart = tb.TextLength;
+                    tb.ScrollToCaret();
+                };
+            }
+            catch
+            {
+            }
+        }
+
+        private void timerView_Tick(object sender, EventArgs e)
+        {
+            timerView.Enabled = false;
+            try
+            {
+                // MSG
+                if (DateTimeProcessMSG != null)
+                {
+                    DateTime? dt = Utils.DateTimeFile(AppDir + "\\DataLog\\" + ProcessName + ".msg");
+                    if (DateTimeProcessMSG != dt)
+                    {
+                        DateTimeProcessMSG = dt;
+                        LoadFileStream(AppDir + "\\DataLog\\" + ProcessName + ".msg", ref this.txtMessages);
+                    }
+                }
+                else
+                {
+                    if (Utils.ExistsFile(AppDir + "\\DataLog\\" + ProcessName + ".msg"))
+                    {
+                        DateTimeProcessMSG = Utils.DateTimeFile(AppDir + "\\DataLog\\" + ProcessName + ".msg");
+                        LoadFileStream(AppDir + "\\DataLog\\" + ProcessName + ".msg", ref this.txtMessages);
+                    }
+                }
+
+                // ERR
+                if (DateTimeProcessERR != null)
+                {
+                    DateTime? dt = Utils.DateTimeFile(AppDir + "\\DataLog\\" + ProcessName + ".err");
+                    if (DateTimeProcessERR != dt)
+                    {
+                        DateTimeProcessERR = dt;
+                        LoadFileStream(AppDir + "\\DataLog\\" + ProcessName + ".err", ref this.txtError);
+                    }
+                }
+                else
+                {
+                    if (Utils.ExistsFile(AppDir + "\\DataLog\\" + ProcessName + ".err"))
+                    {
+                        DateTimeProcessERR = Utils.DateTimeFile(AppDir + "\\DataLog\\" + ProcessName + ".err");
+                        LoadFileStream(AppDir + "\\DataLog\\" + ProcessName + ".err", ref this.txtError);
+                    }
+                }
+            }
+            finally
+            {
+                bMessages = txtMessages.Text.Length > 0;
+                bError = txtError.Text.Length > 0;
+                buttonMSG.Enabled = bMessages;
+                buttonERR.Enabled = bError;
+                timerView.Enabled = true;
+            }
+        }
+
+        private void buttonMSG_Click(object sender, EventArgs e)
+        {
+            Stop();
+            try
+            {
+                if (MessageBox.Show("Очистить историю сообщений о работе процесса?", "ВНИМАНИЕ!",
+                                    MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2)
+                    == DialogResult.OK)
+                {
+                    String tf = AppDir + "\\DataLog\\" + ProcessName + ".msg";
+                    String fa = AppDir + "\\DataLog\\Arc\\" + ProcessName + DateTime.Now.ToString("yyyyMMdd") + ".msg";
+                    String s1 = "";
+                    String s2 = "";
+
+                    Boolean b = true;
+                    for (int i = txtMessages.Lines.Count() - 1; i >= 0; i--)
+                    {
+                        if (b)
+                        {
+                            if (txtMessages.Lines[i].IndexOf("ЗАПУСК РЕЖИМА [") != (-1))
+                            {
+                                b = false;
+                            }
+                            s1 = txtMessages.Lines[i] + "\r\n" + s1;
+                        }
+                        else
+                        {
+                            s2 = txtMessages.Lines[i] + "\r\n" + s2;
+                        }
+                    }
+
+                    Utils.AddFile(tf, s1, false);
+                    if (s2 != "")
+                        Utils.AddFile(fa, s2, true);
+                }
+            }
+            finally
+            {
+                Start();
+            }
+        }
+
+        private void buttonERR_Click(object sender, EventArgs e)
+        {
+            Stop();
+            try
+            {
+                if (MessageBox.Show("Очистить историю сообщений об ошибках процесса?", "ВНИМАНИЕ!",
+                                    MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button2)
+                    == DialogResult.OK)
+                {
+                    String tf = AppDir + "\\DataLog\\" + ProcessName + ".err";
+                    String fa = AppDir + "\\DataLog\\Arc\\" + ProcessName + DateTime.Now.ToString("yyyyMMdd") + ".err";
+                    String s1 = "";
+
+                    for (int i = txtError.Lines.Count() - 1; i >= 0; i--)
+                    {
+                        s1 = txtError.Lines[i] + "\r\n" + s1;
+                    }
+
+                    Utils.AddFile(tf, "", false);
+                    if (s1 != "")
+                        Utils.AddFile(fa, s1, true);
+                }
+            }
+            finally
+            {
+                Start();
+            }
+        }
+    }
+}

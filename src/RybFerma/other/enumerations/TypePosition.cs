@@ -1,0 +1,10 @@
+namespace RybFerma
+{
+    public enum TypePosition : byte
+    {
+        Top,
+        Left,
+        Right,
+        Bottom
+    }
+}

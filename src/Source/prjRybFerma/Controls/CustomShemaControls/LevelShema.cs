@@ -1,0 +1,97 @@
+using System.Drawing;
+using System.Windows.Forms;
+using System.Drawing.Drawing2D;
+
+
+namespace RybFerma
+{
+    public class LevelShema : NoneShema
+    {
+        protected readonly Color m_Color = Color.Blue;
+        protected readonly Color m_ColorWar = Color.Coral;
+        protected readonly Color m_ColorErr = Color.Red;
+
+        protected readonly Color m_BackColor = Color.White;
+
+        private ushort n, o, q, r, u;
+
+        public LevelShema()
+        {
+            InitializeComponent();
+            Minimum = 0;
+            Maximum = 0;
+            procentNormU = 0;
+            procentSU = 0;
+            procentNU = 0;
+            Value = 0;
+            RefreshValuesChanged += new RefreshValuesHandler(RefreshPic);
+        }
+        public ushort procentNormU
+        {
+            get { return n; }
+            set { n = value; }
+        }
+        public ushort procentSU
+        {
+            get { return o; }
+            set { o = value; }
+        }
+        public ushort procentNU
+        {
+            get { return q; }
+            set { q = value; }
+        }
+        public ushort Minimum
+        {
+            get { return r; }
+            set { r = value; }
+        }
+        public ushort Maximum
+        {
+            get { return u; }
+            set { u = value; }
+        }
+
+        void RefreshPic()
+        {
+            this.Refresh();
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // LevelShema
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.BackColor = System.Drawing.Color.Transparent;
+            this.Name = "LevelShema";
+            this.Size = new System.Drawing.Size(10, 50);
+            this.ResumeLayout(false);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            Graphics dc = e.Graphics;
+            drawBar(dc);
+        }
+        private void drawBar(Graphics dc)
+        {
+            Color C = m_Color;
+            if (Value < procentSU) C = m_ColorWar;
+            if (Value < procentNU) C = m_ColorErr;
+            dc.FillRectangle(new SolidBrush(Color.Black), 1, 1, this.Width - 2, this.Height - 2);
+            dc.FillRectangle(new SolidBrush(m_BackColor), 3, 3, this.Width - 6, this.Height - 6);
+            if (Minimum == Maximum || (Value - Minimum) == 0) return;
+            int w = this.Width - 6;
+            int h;
+            int x = 3;
+            int y = this.Height - 3;
+            h = ((Value - Minimum) * (this.Height - 6)) / (Maximum - Minimum);
+
+            dc.FillRectangle(new SolidBrush(C), x, y - h, w, h);
+
+        }
+    }
+}

@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+
+internal class StringSwitchMaps
+{
+  internal static Dictionary<string, int> FirstMap;
+  internal static Dictionary<string, int> SecondMap;
+}
