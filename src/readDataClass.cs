@@ -7,7 +7,6 @@ using System.Data.SqlClient;
 using MySql.Data.MySqlClient;
 using System.IO.Ports;
 using RybFerma;
-using RybFermaDataBase;
 using RybFermaSensors;
 using IniFiles;
 

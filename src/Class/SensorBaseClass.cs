@@ -1,10 +1,8 @@
 using System;
 using RybFerma;
-using RybFermaEnums;
 
 using System.Windows.Forms;
 using System.Windows;
-using RybFermaMySQL;
 
 namespace RybFermaSensors
 {
@@ -50,7 +48,7 @@ namespace RybFermaSensors
                 {
                     if (IDRead != -1)
                     {
-                        ReadDataForID tRes = RybFerma.RybFermaMySQL.MySQLReadDB_ReadData(connSQLString, IDRead);
+                        ReadDataForID tRes = RybFermaSensors.RybFermaMySQL.MySQLReadDB_ReadData(connSQLString, IDRead);
                         Value = tRes.value;
                         Value2 = tRes.value2;
                         Value3 = tRes.value3;
@@ -65,13 +63,13 @@ namespace RybFermaSensors
                         }
                         if (IDDSost != -1)
                         {
-                            ReadDataForID tStatus = RybFerma.RybFermaMySQL.MySQLReadDB_ReadData(connSQLString, IDDSost);
+                            ReadDataForID tStatus = RybFermaSensors.RybFermaMySQL.MySQLReadDB_ReadData(connSQLString, IDDSost);
                             if (BitDSost > 0) DSost = Utils.GetBitUInt16(tStatus.value, BitDSost) > 0;
                             else DSost = tStatus.value > 0;
                         }
                         if (IDError != -1)
                         {
-                            ReadDataForID tError = RybFerma.RybFermaMySQL.MySQLReadDB_ReadData(connSQLString, IDError);
+                            ReadDataForID tError = RybFermaSensors.RybFermaMySQL.MySQLReadDB_ReadData(connSQLString, IDError);
                             if (tError.id != -1)
                             {
                                 if (tError.value > 0)
@@ -107,7 +105,7 @@ namespace RybFermaSensors
             {
                 MsgError = "";
                 if (connSQLString != "")
-                    MsgError = RybFerma.RybFermaMySQL.WriteToSQL_WriteData(connSQLString, this, OnOff ? ValueOn : ValueOff);
+                    MsgError = RybFermaSensors.RybFermaMySQL.WriteToSQL_WriteData(connSQLString, this, OnOff ? ValueOn : ValueOff);
                 else
                     MsgError = "Ошибка не определен параметр connSQLString для устройства [" + ID.ToString() + "]";
             }

@@ -67,7 +67,7 @@ namespace RybFerma
             // 
             this.wWM_NE.BackColor = System.Drawing.Color.Transparent;
             this.wWM_NE.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wWM_NE.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wWM_NE.LedColor = RybFerma.ColorControl.Зеленый;
             this.wWM_NE.Location = new System.Drawing.Point(453, 5);
             this.wWM_NE.Margin = new System.Windows.Forms.Padding(0);
             this.wWM_NE.MaximumSize = new System.Drawing.Size(500, 100);
@@ -93,7 +93,7 @@ namespace RybFerma
             // 
             this.wNG3_12_DT.BackColor = System.Drawing.Color.Transparent;
             this.wNG3_12_DT.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNG3_12_DT.LedColor = RybFermaSensors.ColorControl.Желтый;
+            this.wNG3_12_DT.LedColor = RybFerma.ColorControl.Желтый;
             this.wNG3_12_DT.Location = new System.Drawing.Point(218, 257);
             this.wNG3_12_DT.Margin = new System.Windows.Forms.Padding(0);
             this.wNG3_12_DT.MaximumSize = new System.Drawing.Size(200, 200);
@@ -111,7 +111,7 @@ namespace RybFerma
             // 
             this.wKNE.BackColor = System.Drawing.Color.Transparent;
             this.wKNE.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wKNE.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wKNE.LedColor = RybFerma.ColorControl.Зеленый;
             this.wKNE.Location = new System.Drawing.Point(536, 137);
             this.wKNE.Margin = new System.Windows.Forms.Padding(0);
             this.wKNE.MaximumSize = new System.Drawing.Size(200, 200);
@@ -129,7 +129,7 @@ namespace RybFerma
             // 
             this.wNNE_ENT.BackColor = System.Drawing.Color.Transparent;
             this.wNNE_ENT.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNNE_ENT.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wNNE_ENT.LedColor = RybFerma.ColorControl.Зеленый;
             this.wNNE_ENT.Location = new System.Drawing.Point(472, 187);
             this.wNNE_ENT.Margin = new System.Windows.Forms.Padding(0);
             this.wNNE_ENT.MaximumSize = new System.Drawing.Size(200, 200);
@@ -147,7 +147,7 @@ namespace RybFerma
             // 
             this.wNNE_ENP.BackColor = System.Drawing.Color.Transparent;
             this.wNNE_ENP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNNE_ENP.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wNNE_ENP.LedColor = RybFerma.ColorControl.Зеленый;
             this.wNNE_ENP.Location = new System.Drawing.Point(490, 196);
             this.wNNE_ENP.Margin = new System.Windows.Forms.Padding(0);
             this.wNNE_ENP.MaximumSize = new System.Drawing.Size(200, 200);
@@ -165,7 +165,7 @@ namespace RybFerma
             // 
             this.wNG1_1.BackColor = System.Drawing.Color.Transparent;
             this.wNG1_1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNG1_1.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wNG1_1.LedColor = RybFerma.ColorControl.Зеленый;
             this.wNG1_1.Location = new System.Drawing.Point(246, 241);
             this.wNG1_1.Margin = new System.Windows.Forms.Padding(0);
             this.wNG1_1.MaximumSize = new System.Drawing.Size(200, 200);
@@ -183,7 +183,7 @@ namespace RybFerma
             // 
             this.wNG1_2.BackColor = System.Drawing.Color.Transparent;
             this.wNG1_2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNG1_2.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wNG1_2.LedColor = RybFerma.ColorControl.Зеленый;
             this.wNG1_2.Location = new System.Drawing.Point(266, 252);
             this.wNG1_2.Margin = new System.Windows.Forms.Padding(0);
             this.wNG1_2.MaximumSize = new System.Drawing.Size(200, 200);
@@ -201,7 +201,7 @@ namespace RybFerma
             // 
             this.wNG3_1.BackColor = System.Drawing.Color.Transparent;
             this.wNG3_1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNG3_1.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wNG3_1.LedColor = RybFerma.ColorControl.Зеленый;
             this.wNG3_1.Location = new System.Drawing.Point(231, 304);
             this.wNG3_1.Margin = new System.Windows.Forms.Padding(0);
             this.wNG3_1.MaximumSize = new System.Drawing.Size(200, 200);
@@ -219,7 +219,7 @@ namespace RybFerma
             // 
             this.wNG3_2.BackColor = System.Drawing.Color.Transparent;
             this.wNG3_2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNG3_2.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wNG3_2.LedColor = RybFerma.ColorControl.Зеленый;
             this.wNG3_2.Location = new System.Drawing.Point(248, 297);
             this.wNG3_2.Margin = new System.Windows.Forms.Padding(0);
             this.wNG3_2.MaximumSize = new System.Drawing.Size(200, 200);
@@ -237,7 +237,7 @@ namespace RybFerma
             // 
             this.wNG2_1.BackColor = System.Drawing.Color.Transparent;
             this.wNG2_1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNG2_1.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wNG2_1.LedColor = RybFerma.ColorControl.Зеленый;
             this.wNG2_1.Location = new System.Drawing.Point(179, 199);
             this.wNG2_1.Margin = new System.Windows.Forms.Padding(0);
             this.wNG2_1.MaximumSize = new System.Drawing.Size(200, 200);
@@ -255,7 +255,7 @@ namespace RybFerma
             // 
             this.wNG2_2.BackColor = System.Drawing.Color.Transparent;
             this.wNG2_2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNG2_2.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wNG2_2.LedColor = RybFerma.ColorControl.Зеленый;
             this.wNG2_2.Location = new System.Drawing.Point(199, 215);
             this.wNG2_2.Margin = new System.Windows.Forms.Padding(0);
             this.wNG2_2.MaximumSize = new System.Drawing.Size(200, 200);
@@ -273,7 +273,7 @@ namespace RybFerma
             // 
             this.wNST.BackColor = System.Drawing.Color.Transparent;
             this.wNST.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNST.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wNST.LedColor = RybFerma.ColorControl.Зеленый;
             this.wNST.Location = new System.Drawing.Point(403, 231);
             this.wNST.Margin = new System.Windows.Forms.Padding(0);
             this.wNST.MaximumSize = new System.Drawing.Size(200, 200);
@@ -291,7 +291,7 @@ namespace RybFerma
             // 
             this.wNG1_2_DP.BackColor = System.Drawing.Color.Transparent;
             this.wNG1_2_DP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNG1_2_DP.LedColor = RybFermaSensors.ColorControl.Желтый;
+            this.wNG1_2_DP.LedColor = RybFerma.ColorControl.Желтый;
             this.wNG1_2_DP.Location = new System.Drawing.Point(298, 218);
             this.wNG1_2_DP.Margin = new System.Windows.Forms.Padding(0);
             this.wNG1_2_DP.MaximumSize = new System.Drawing.Size(200, 200);
@@ -309,7 +309,7 @@ namespace RybFerma
             // 
             this.wNG1_1_DP.BackColor = System.Drawing.Color.Transparent;
             this.wNG1_1_DP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNG1_1_DP.LedColor = RybFermaSensors.ColorControl.Желтый;
+            this.wNG1_1_DP.LedColor = RybFerma.ColorControl.Желтый;
             this.wNG1_1_DP.Location = new System.Drawing.Point(279, 207);
             this.wNG1_1_DP.Margin = new System.Windows.Forms.Padding(0);
             this.wNG1_1_DP.MaximumSize = new System.Drawing.Size(200, 200);
@@ -327,7 +327,7 @@ namespace RybFerma
             // 
             this.wNG2_2_DP.BackColor = System.Drawing.Color.Transparent;
             this.wNG2_2_DP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNG2_2_DP.LedColor = RybFermaSensors.ColorControl.Желтый;
+            this.wNG2_2_DP.LedColor = RybFerma.ColorControl.Желтый;
             this.wNG2_2_DP.Location = new System.Drawing.Point(230, 183);
             this.wNG2_2_DP.Margin = new System.Windows.Forms.Padding(0);
             this.wNG2_2_DP.MaximumSize = new System.Drawing.Size(200, 200);
@@ -345,7 +345,7 @@ namespace RybFerma
             // 
             this.wNG2_1_DP.BackColor = System.Drawing.Color.Transparent;
             this.wNG2_1_DP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNG2_1_DP.LedColor = RybFermaSensors.ColorControl.Желтый;
+            this.wNG2_1_DP.LedColor = RybFerma.ColorControl.Желтый;
             this.wNG2_1_DP.Location = new System.Drawing.Point(211, 170);
             this.wNG2_1_DP.Margin = new System.Windows.Forms.Padding(0);
             this.wNG2_1_DP.MaximumSize = new System.Drawing.Size(200, 200);
@@ -363,7 +363,7 @@ namespace RybFerma
             // 
             this.wNSP.BackColor = System.Drawing.Color.Transparent;
             this.wNSP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wNSP.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wNSP.LedColor = RybFerma.ColorControl.Зеленый;
             this.wNSP.Location = new System.Drawing.Point(296, 293);
             this.wNSP.Margin = new System.Windows.Forms.Padding(0);
             this.wNSP.MaximumSize = new System.Drawing.Size(200, 200);
@@ -381,7 +381,7 @@ namespace RybFerma
             // 
             this.wUNE.BackColor = System.Drawing.Color.Transparent;
             this.wUNE.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wUNE.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wUNE.LedColor = RybFerma.ColorControl.Зеленый;
             this.wUNE.Location = new System.Drawing.Point(556, 170);
             this.wUNE.Margin = new System.Windows.Forms.Padding(0);
             this.wUNE.Maximum = 0;
@@ -400,7 +400,7 @@ namespace RybFerma
             // 
             this.wUEPV.BackColor = System.Drawing.Color.Transparent;
             this.wUEPV.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wUEPV.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wUEPV.LedColor = RybFerma.ColorControl.Зеленый;
             this.wUEPV.Location = new System.Drawing.Point(442, 91);
             this.wUEPV.Margin = new System.Windows.Forms.Padding(0);
             this.wUEPV.Maximum = 0;
@@ -419,7 +419,7 @@ namespace RybFerma
             // 
             this.wUPE.BackColor = System.Drawing.Color.Transparent;
             this.wUPE.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wUPE.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wUPE.LedColor = RybFerma.ColorControl.Зеленый;
             this.wUPE.Location = new System.Drawing.Point(368, 57);
             this.wUPE.Margin = new System.Windows.Forms.Padding(0);
             this.wUPE.Maximum = 0;
@@ -438,7 +438,7 @@ namespace RybFerma
             // 
             this.wUBFP.BackColor = System.Drawing.Color.Transparent;
             this.wUBFP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wUBFP.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wUBFP.LedColor = RybFerma.ColorControl.Зеленый;
             this.wUBFP.Location = new System.Drawing.Point(266, 319);
             this.wUBFP.Margin = new System.Windows.Forms.Padding(0);
             this.wUBFP.Maximum = 0;
@@ -457,7 +457,7 @@ namespace RybFerma
             // 
             this.wUENP.BackColor = System.Drawing.Color.Transparent;
             this.wUENP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wUENP.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wUENP.LedColor = RybFerma.ColorControl.Зеленый;
             this.wUENP.Location = new System.Drawing.Point(327, 277);
             this.wUENP.Margin = new System.Windows.Forms.Padding(0);
             this.wUENP.Maximum = 0;
@@ -476,7 +476,7 @@ namespace RybFerma
             // 
             this.wUENT.BackColor = System.Drawing.Color.Transparent;
             this.wUENT.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wUENT.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wUENT.LedColor = RybFerma.ColorControl.Зеленый;
             this.wUENT.Location = new System.Drawing.Point(450, 227);
             this.wUENT.Margin = new System.Windows.Forms.Padding(0);
             this.wUENT.Maximum = 0;

@@ -1,17 +1,5 @@
-using KanalSoedinenie;
-using KontrollerHelper;
 using MySql.Data.MySqlClient;
-using MyTExelDrive;
-using ru.galreVan.MiniTools;
-using ru.galreVan.MiniTools.OpenMenu;
-using RybFerma.FrmLogin;
-using RybFerma.FrmViewData;
-using RybFerma.FrmViewDataTable;
 using RybFerma.Properties;
-using RybFerma.Workers;
-using ru.galreVan.ScriptC;
-using ru.galreVan.XMLSettings;
-using SQL_Helper;
 using System.Windows.Forms;
 
 namespace RybFerma

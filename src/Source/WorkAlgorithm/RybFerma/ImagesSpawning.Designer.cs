@@ -32,13 +32,13 @@ namespace RybFerma
         {
             this.components = new System.ComponentModel.Container();
             this.timerView = new System.Windows.Forms.Timer(this.components);
-            this.wKN_ENP = new RybFermaSensors.ValveShema();
-            this.wKN_ENT = new RybFermaSensors.ValveShema();
-            this.wUENP = new RybFermaSensors.LevelShema();
-            this.wUENT = new RybFermaSensors.LevelShema();
+            this.wKN_ENP = new RybFerma.ValveShema();
+            this.wKN_ENT = new RybFerma.ValveShema();
+            this.wUENP = new RybFerma.LevelShema();
+            this.wUENT = new RybFerma.LevelShema();
             this.toolTipImages = new System.Windows.Forms.ToolTip(this.components);
-            this.wTENP = new RybFermaSensors.TemperatureShema();
-            this.wTENT = new RybFermaSensors.TemperatureShema();
+            this.wTENP = new RybFerma.TemperatureShema();
+            this.wTENT = new RybFerma.TemperatureShema();
             this.ControlCyclesInfo = new RybFerma.ControlCyclesSpawning();
             this.SuspendLayout();
             // 
@@ -51,7 +51,7 @@ namespace RybFerma
             // 
             this.wKN_ENP.BackColor = System.Drawing.Color.Transparent;
             this.wKN_ENP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wKN_ENP.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wKN_ENP.LedColor = RybFerma.ColorControl.Зеленый;
             this.wKN_ENP.Location = new System.Drawing.Point(228, 120);
             this.wKN_ENP.Margin = new System.Windows.Forms.Padding(0);
             this.wKN_ENP.MaximumSize = new System.Drawing.Size(200, 200);
@@ -69,7 +69,7 @@ namespace RybFerma
             // 
             this.wKN_ENT.BackColor = System.Drawing.Color.Transparent;
             this.wKN_ENT.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wKN_ENT.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wKN_ENT.LedColor = RybFerma.ColorControl.Зеленый;
             this.wKN_ENT.Location = new System.Drawing.Point(339, 107);
             this.wKN_ENT.Margin = new System.Windows.Forms.Padding(0);
             this.wKN_ENT.MaximumSize = new System.Drawing.Size(200, 200);
@@ -87,7 +87,7 @@ namespace RybFerma
             // 
             this.wUENP.BackColor = System.Drawing.Color.Transparent;
             this.wUENP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wUENP.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wUENP.LedColor = RybFerma.ColorControl.Зеленый;
             this.wUENP.Location = new System.Drawing.Point(75, 128);
             this.wUENP.Margin = new System.Windows.Forms.Padding(0);
             this.wUENP.Maximum = 0;
@@ -106,7 +106,7 @@ namespace RybFerma
             // 
             this.wUENT.BackColor = System.Drawing.Color.Transparent;
             this.wUENT.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wUENT.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wUENT.LedColor = RybFerma.ColorControl.Зеленый;
             this.wUENT.Location = new System.Drawing.Point(512, 95);
             this.wUENT.Margin = new System.Windows.Forms.Padding(0);
             this.wUENT.Maximum = 0;
@@ -129,7 +129,7 @@ namespace RybFerma
             // 
             this.wTENP.BackColor = System.Drawing.Color.Transparent;
             this.wTENP.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wTENP.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wTENP.LedColor = RybFerma.ColorControl.Зеленый;
             this.wTENP.Location = new System.Drawing.Point(109, 182);
             this.wTENP.Margin = new System.Windows.Forms.Padding(0);
             this.wTENP.MaximumSize = new System.Drawing.Size(200, 100);
@@ -152,7 +152,7 @@ namespace RybFerma
             // 
             this.wTENT.BackColor = System.Drawing.Color.Transparent;
             this.wTENT.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
-            this.wTENT.LedColor = RybFermaSensors.ColorControl.Зеленый;
+            this.wTENT.LedColor = RybFerma.ColorControl.Зеленый;
             this.wTENT.Location = new System.Drawing.Point(388, 182);
             this.wTENT.Margin = new System.Windows.Forms.Padding(0);
             this.wTENT.MaximumSize = new System.Drawing.Size(200, 100);

@@ -9,11 +9,11 @@ namespace RybFerma
 {
     public partial class ImagesSpawning : System.Windows.Forms.UserControl
     {
-        private RybFermaSensors.ValveShema wKN_ENP;
+        private RybFerma.ValveShema wKN_ENP;
         private System.Windows.Forms.Timer timerView;
-        private RybFermaSensors.ValveShema wKN_ENT;
-        private RybFermaSensors.LevelShema wUENP;
-        private RybFermaSensors.LevelShema wUENT;
+        private RybFerma.ValveShema wKN_ENT;
+        private RybFerma.LevelShema wUENP;
+        private RybFerma.LevelShema wUENT;
         private System.Windows.Forms.ToolTip toolTipImages;
 
         private RybFermaSensors.WaterValve KN_ENP = new RybFermaSensors.WaterValve();
@@ -22,8 +22,8 @@ namespace RybFerma
         private RybFermaSensors.WaterLevel UENT = new RybFermaSensors.WaterLevel();
         private string InfoLevelUENP = "";
         private string InfoLevelUENT = "";
-        private RybFermaSensors.TemperatureShema wTENP;
-        private RybFermaSensors.TemperatureShema wTENT;
+        private RybFerma.TemperatureShema wTENP;
+        private RybFerma.TemperatureShema wTENT;
         private RybFermaSensors.WaterTemperature TENP = new RybFermaSensors.WaterTemperature();
         private RybFermaSensors.WaterTemperature TENT = new RybFermaSensors.WaterTemperature();
 

@@ -1,0 +1,42 @@
+using System;
+using System.Windows.Forms;
+
+namespace RybFerma
+{
+    /// <summary> Настройка времени переключения работы группы насосов, мин </summary>
+    public class SetTimeWorkNG : UserControl
+    {
+        public delegate void OnValueChanged();
+        /// <summary> Изменение значения оператором </summary>
+        public event OnValueChanged ValueChanged;
+
+        private NumericUpDown nTime = new NumericUpDown();
+        private bool SetValue = false;
+
+        public SetTimeWorkNG()
+        {
+            nTime.Minimum = 0;
+            nTime.Maximum = 999;
+            nTime.Width = 43;
+            nTime.TextAlign = HorizontalAlignment.Center;
+            nTime.ValueChanged += new EventHandler(nTime_ValueChanged);
+            Controls.Add(nTime);
+        }
+
+        public int Value
+        {
+            get { return Convert.ToInt32(nTime.Value); }
+            set
+            {
+                SetValue = true;
+                nTime.Value = Math.Max(nTime.Minimum, Math.Min(nTime.Maximum, value));
+                SetValue = false;
+            }
+        }
+
+        private void nTime_ValueChanged(object sender, EventArgs e)
+        {
+            if (!SetValue && ValueChanged != null) ValueChanged();
+        }
+    }
+}

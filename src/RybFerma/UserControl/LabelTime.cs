@@ -1,0 +1,20 @@
+using System.Windows.Forms;
+
+namespace RybFerma
+{
+    /// <summary> Надпись со временем ЧЧ:ММ, значение - минуты от начала суток </summary>
+    public class LabelTime : Label
+    {
+        private int _Value = 0;
+
+        public int Value
+        {
+            get { return _Value; }
+            set
+            {
+                _Value = value;
+                Text = value < 0 ? "" : (value / 60).ToString("00") + ":" + (value % 60).ToString("00");
+            }
+        }
+    }
+}
