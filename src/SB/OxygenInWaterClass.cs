@@ -105,6 +105,7 @@ namespace RybFermaSensors
                 RegisterDecimalPoint = Utils.ObjToUInt16(f.ReadINI(IniGroup, "RegisterDecimalPoint"), 0);
                 DefTemperature = Utils.ObjToDouble(f.ReadINI(IniGroup, "DefTemperature"), 18);
                 //temperature
+                wt.connSQLString = connSQLString;
                 wt.ID = Utils.ObjToInt(f.ReadINI(IniGroupT, "ID"), -1);
                 wt.IDRead = Utils.ObjToInt(f.ReadINI(IniGroupT, "IdRead"), -1);
                 wt.SlaveId = Utils.ObjToByte(f.ReadINI(IniGroupT, "SlaveId"), 0);

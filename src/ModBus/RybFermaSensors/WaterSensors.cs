@@ -773,6 +773,8 @@ namespace RybFermaSensors
                 IDWrite = Utils.ObjToInt(iniFile1.ReadINI(IniGroup, "IDWrite"), -1);
                 SlaveIdWrite = Utils.ObjToByte(iniFile1.ReadINI(IniGroup, "SlaveIdWrite"), (byte)0);
                 RegisterWrite = Utils.ObjToUInt16(iniFile1.ReadINI(IniGroup, "RegisterWrite"), (ushort)0);
+                IDDSost = Utils.ObjToInt(iniFile1.ReadINI(IniGroup, "IDPotok"), -1);
+                BitDSost = Utils.ObjToUInt16(iniFile1.ReadINI(IniGroup, "BitPotok"));
                 IDError = Utils.ObjToInt(iniFile1.ReadINI(IniGroup, "IdError"), -1);
                 SlaveIdError = Utils.ObjToByte(iniFile1.ReadINI(IniGroup, "SlaveIdError"), (byte)0);
                 RegisterError = Utils.ObjToUInt16(iniFile1.ReadINI(IniGroup, "RegisterError"), (ushort)0);

@@ -46,11 +46,7 @@ namespace RybFerma
             if (mtp != null && mtp.Length == 5)
             {
                 if (mtp.AssignedEditPositionCount == 0) _Value = -1;
-                else
-                {
-                    string s = mtp.ToString(false, false, true, 0, 5);
-                    _Value = Digit(s[0]) * 600 + Digit(s[1]) * 60 + Digit(s[3]) * 10 + Digit(s[4]);
-                }
+                else _Value = Digit(mtp[0]) * 600 + Digit(mtp[1]) * 60 + Digit(mtp[3]) * 10 + Digit(mtp[4]);
             }
             base.OnTextChanged(e);
         }

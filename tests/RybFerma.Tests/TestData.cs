@@ -1,0 +1,22 @@
+using System;
+using System.IO;
+
+namespace RybFerma.Tests
+{
+    /// <summary> Рабочий каталог программы для тестов: папки Data и DataLog, ini-файлы устройств </summary>
+    static class TestData
+    {
+        public static string NewAppDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "RybFermaTests", Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(Path.Combine(dir, "DataLog"));
+            Directory.CreateDirectory(Path.Combine(dir, "Data"));
+            string devices = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data");
+            if (Directory.Exists(devices))
+                foreach (string f in Directory.GetFiles(devices, "*.ini"))
+                    File.Copy(f, Path.Combine(dir, "Data", Path.GetFileName(f)));
+            WorkData.AppDir = dir;
+            return dir;
+        }
+    }
+}
