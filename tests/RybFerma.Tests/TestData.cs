@@ -1,5 +1,7 @@
 using System;
+using System.Configuration;
 using System.IO;
+using MySql.Data.MySqlClient;
 
 namespace RybFerma.Tests
 {
@@ -16,7 +18,19 @@ namespace RybFerma.Tests
                 foreach (string f in Directory.GetFiles(devices, "*.ini"))
                     File.Copy(f, Path.Combine(dir, "Data", Path.GetFileName(f)));
             WorkData.AppDir = dir;
+            WorkData.ConnStrSQL = ConfigurationManager.OpenExeConfiguration(typeof(WorkData).Assembly.Location)
+                .AppSettings.Settings["connectionString"].Value;
             return dir;
+        }
+
+        /// <summary> Одно значение запроса к базе rybferma </summary>
+        public static object Scalar(string sql)
+        {
+            using (MySqlConnection connection = new MySqlConnection(WorkData.ConnStrSQL))
+            {
+                connection.Open();
+                return new MySqlCommand(sql, connection).ExecuteScalar();
+            }
         }
     }
 }
