@@ -2938,7 +2938,7 @@ namespace RybFerma
                                     ProductPanel.KormEnd,   //p_KormEnd DECIMAL(2,0),
                                     ProductPanel.ColSlivSutki,  //p_ColSlivSutki DECIMAL(1,0),
 
-                                    ProductPanel.ZadergOn,  //p_ZadergOn DECIMAL(3,2),
+                                    ProductPanel.ZadergOn.ToString("#0.00", numberFormat),  //p_ZadergOn DECIMAL(3,2),
                                     ProductPanel.KratnOnNoch,   //p_KratnOnNoch DECIMAL(1,0), 
                                     ProductPanel.DopWater.ToString("#0.00", numberFormat),      //p_DopWater DECIMAL(10,0)
 
