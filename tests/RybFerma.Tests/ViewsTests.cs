@@ -1,0 +1,94 @@
+using System;
+using System.Windows.Forms;
+using RybFerma.Class;
+using RybFerma.Controls;
+using Xunit;
+
+namespace RybFerma.Tests
+{
+    public class ViewsTests
+    {
+        public ViewsTests()
+        {
+            TestData.NewAppDir();
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void ContentScheduleMarksPastTimesAndHidesFourthFeedingAtThree()
+        {
+            int now = DateTime.Now.Hour * 60 + DateTime.Now.Minute;
+            if (now < 2 || now > 1436) return; // у полуночи нет ни прошедших, ни будущих времён
+            using (Form form = new Form())
+            {
+                ControlContent content = new ControlContent();
+                form.Controls.Add(content);
+                form.Show();
+                content.Time11 = now - 1;
+                content.Time12 = now + 2;
+                content.Time14 = now + 3;
+                content.KratKorm = 3;
+                content.DataRefresh();
+
+                LabelTime past = Find<LabelTime>(content, "dTime11");
+                LabelTime ahead = Find<LabelTime>(content, "dTime12");
+                Assert.Equal((now - 1) / 60 % 24, int.Parse(past.Text.Substring(0, 2)));
+                Assert.True(past.Font.Strikeout);
+                Assert.False(ahead.Font.Strikeout);
+                Assert.NotEqual(past.ForeColor, ahead.ForeColor);
+                Assert.False(Find<LabelTime>(content, "dTime14").Visible);
+
+                content.KratKorm = 4;
+                Assert.True(Find<LabelTime>(content, "dTime14").Visible);
+            }
+        }
+
+        [Fact]
+        public void IncubationViewShowsProgressOfTheRun()
+        {
+            WorkData.MySQLProcedure("CALL ProcessIncubStart(4,1440,300,2880,14400,120,60,14400,120,90,14400,120,120,0, 0, 0, 0, 0, 0);");
+            WorkData.MySQLProcedure("UPDATE processincub SET workCycle2_Time=600 WHERE id=4");
+            ImagesIncub view = new ImagesIncub();
+            ProgressBar cycle2 = Find<ProgressBar>(view, "progressBar2");
+            view.ShowDataWorks = true;
+            Assert.Equal(600, cycle2.Value);
+
+            view.Start();
+            WorkData.MySQLProcedure("UPDATE processincub SET workCycle2_Time=900 WHERE id=4");
+            Assert.True(DeviceTests.WaitFor(() => cycle2.Value == 900));
+            view.Stop();
+            WorkData.MySQLProcedure("CALL ProcessIncubStop(4);");
+        }
+
+        [Fact]
+        public void OverviewLevelFollowsReaddata()
+        {
+            WorkData.MySQLProcedure("REPLACE INTO readdata (Id, Value) VALUES (2, 650)");
+            ImagesMainForm view = new ImagesMainForm();
+            LevelShema wUENP = Find<LevelShema>(view, "wUENP");
+            view.Start();
+            Assert.True(DeviceTests.WaitFor(() => wUENP.Value == 650));
+            view.Stop();
+        }
+
+        [Fact]
+        public void WaitMessageOkAcknowledgesTheMessage()
+        {
+            WorkData.MySQLProcedure("CALL ProcessSpawningMessWait(5,120,'Переставьте патрубки');");
+            FormMessagesBox box = new FormMessagesBox();
+            box.ShowMessageBox("", WorkData.GetProcessSpawningMessageWait().StrWait, 120, "CALL ProcessSpawningMessWait(5,600,\"\");");
+            Assert.True(box.Visible);
+            Assert.Contains("Переставьте патрубки", Find<Label>(box, "labelMessage").Text);
+
+            Find<Button>(box, "buttonOk").PerformClick();
+            Assert.True(box.IsDisposed || !box.Visible);
+            dataMessageWait dmw = WorkData.GetProcessSpawningMessageWait();
+            Assert.Equal("", dmw.StrWait);
+            Assert.Equal(600, dmw.TimeWait);
+        }
+    }
+}
