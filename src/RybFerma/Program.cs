@@ -23,6 +23,7 @@ namespace RybFerma
             {
                 WorkData.AppDir = AppDomain.CurrentDomain.BaseDirectory;
                 if (!Directory.Exists(WorkData.AppDir + "\\DataLog")) Directory.CreateDirectory(WorkData.AppDir + "\\DataLog");
+                if (!Directory.Exists(WorkData.AppDir + "\\DataLog\\Arc")) Directory.CreateDirectory(WorkData.AppDir + "\\DataLog\\Arc");
                 if (!Directory.Exists(WorkData.AppDir + "\\Data")) Directory.CreateDirectory(WorkData.AppDir + "\\Data");
 
                 WorkData.ConnStrSQL = Utils.ObjToStr(WorkData.ConfigReadValue("connectionString"),

@@ -17,7 +17,7 @@ namespace RybFerma
         {
             nTime.Minimum = 0;
             nTime.Maximum = 999;
-            nTime.Width = 43;
+            nTime.Dock = DockStyle.Fill;
             nTime.TextAlign = HorizontalAlignment.Center;
             nTime.ValueChanged += new EventHandler(nTime_ValueChanged);
             Controls.Add(nTime);

@@ -52,18 +52,18 @@ namespace IniFiles
                 if (p > 0 && string.Equals(s.Substring(0, p).Trim(), Key, StringComparison.OrdinalIgnoreCase))
                 {
                     lines[i] = Key + "=" + Value;
-                    File.WriteAllLines(Path, lines, Encoding.UTF8);
+                    File.WriteAllLines(Path, lines, new UTF8Encoding(false));
                     return;
                 }
                 if (s.Length > 0) last = i;
             }
             lines.Insert(last + 1, Key + "=" + Value);
-            File.WriteAllLines(Path, lines, Encoding.UTF8);
+            File.WriteAllLines(Path, lines, new UTF8Encoding(false));
         }
 
         private List<string> ReadLines()
         {
-            return File.Exists(Path) ? new List<string>(File.ReadAllLines(Path, Encoding.UTF8)) : new List<string>();
+            return File.Exists(Path) ? new List<string>(File.ReadAllLines(Path, new UTF8Encoding(false))) : new List<string>();
         }
     }
 }
