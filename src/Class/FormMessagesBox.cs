@@ -174,15 +174,6 @@ namespace RybFerma.Class
             _SqlOk = sql ?? "";
 
             //
-            // Высота окна по тексту сообщения (не больше 500).
-            int width = labelMessage.ClientSize.Width - labelMessage.Padding.Horizontal;
-            Size need = TextRenderer.MeasureText(labelMessage.Text, labelMessage.Font,
-                new Size(width, int.MaxValue), TextFormatFlags.WordBreak);
-            int height = need.Height + labelMessage.Padding.Vertical + panelButtons.Height;
-            if (height > ClientSize.Height)
-                ClientSize = new Size(ClientSize.Width, Math.Min(height, 500));
-
-            //
             // Отсчёт времени ожидания.
             if (timeWait > 0)
             {
@@ -211,15 +202,12 @@ namespace RybFerma.Class
         }
 
         /// <summary>
-        /// Показать оставшееся время: "Осталось: ММ:СС" (или "Осталось: Ч:ММ:СС").
+        /// Показать оставшееся время: "Осталось: ММ:СС".
         /// </summary>
         private void RefreshTimeWait()
         {
             int sec = SecondsLeft();
-            string str = (sec >= 3600)
-                ? string.Format("{0}:{1:00}:{2:00}", sec / 3600, (sec / 60) % 60, sec % 60)
-                : string.Format("{0:00}:{1:00}", sec / 60, sec % 60);
-            labelTimeWait.Text = "Осталось: " + str;
+            labelTimeWait.Text = string.Format("Осталось: {0:00}:{1:00}", sec / 60, sec % 60);
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace RybFerma.Controls
     /// <summary>
     /// Расписание процесса содержания производителей на текущие сутки:
     /// время кормления, открытия крана и включения насоса (минуты от начала суток, ЧЧ:ММ).
-    /// Прошедшие сегодня времена отображаются серым и зачёркнутыми, ближайшие - зелёным.
+    /// Прошедшие сегодня времена отображаются серым и зачёркнутыми.
     /// </summary>
     public partial class ControlContent : UserControl
     {
@@ -15,8 +15,6 @@ namespace RybFerma.Controls
 
         /// <summary> Цвет ещё не наступившего времени </summary>
         private readonly Color ColorNorm = SystemColors.Window;
-        /// <summary> Цвет ближайшего времени в строке </summary>
-        private readonly Color ColorNext = Color.FromArgb(192, 255, 192);
         /// <summary> Цвет уже прошедшего сегодня времени </summary>
         private readonly Color ColorPast = SystemColors.Control;
 
@@ -103,8 +101,7 @@ namespace RybFerma.Controls
         #region Методы
 
         /// <summary>
-        /// Обновить отметки: прошедшие сегодня времена - серым и зачёркнутыми,
-        /// ближайшее в каждой строке - зелёным, остальные - как обычно.
+        /// Обновить отметки: прошедшие сегодня времена - серым и зачёркнутыми, остальные - как обычно.
         /// </summary>
         public void DataRefresh()
         {
@@ -144,9 +141,6 @@ namespace RybFerma.Controls
         /// </summary>
         private void RefreshRow(int minutes, LabelTime[] cells, int[] times)
         {
-            LabelTime next = null;
-            int nextTime = int.MaxValue;
-
             for (int i = 0; i < cells.Length; i++)
             {
                 LabelTime lt = cells[i];
@@ -161,15 +155,8 @@ namespace RybFerma.Controls
                 {
                     // ещё впереди
                     SetMark(lt, ColorNorm, SystemColors.ControlText, FontNorm);
-                    if (times[i] < nextTime)
-                    {
-                        next = lt;
-                        nextTime = times[i];
-                    }
                 }
             }
-            // ближайшее из ещё не наступивших
-            if (next != null) next.BackColor = ColorNext;
         }
 
         private static void SetMark(LabelTime lt, Color back, Color fore, Font font)
