@@ -2776,6 +2776,7 @@ namespace RybFerma
                                         PreSalePanel.Cycle_ValveWait
                                     ));
                                 }
+                                else isStartAll = false;
                             }
                             break;
                         case 7:
