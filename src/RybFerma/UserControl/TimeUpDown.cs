@@ -12,6 +12,7 @@ namespace RybFerma
         public TimeUpDown()
         {
             Mask = "00:00";
+            InsertKeyMode = InsertKeyMode.Overwrite;
         }
 
         public int Value
