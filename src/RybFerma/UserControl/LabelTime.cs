@@ -13,7 +13,7 @@ namespace RybFerma
             set
             {
                 _Value = value;
-                Text = value < 0 ? "" : (value / 60).ToString("00") + ":" + (value % 60).ToString("00");
+                Text = TimeUpDown.ToText(value);
             }
         }
     }

@@ -36,7 +36,7 @@ namespace RybFerma
             }
         }
 
-        private static string ToText(int value)
+        internal static string ToText(int value)
         {
             return value < 0 ? "" : (value / 60).ToString("00") + ":" + (value % 60).ToString("00");
         }
