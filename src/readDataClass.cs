@@ -317,7 +317,7 @@ namespace RybFermaSensors
 
         }
         
-        public static void WriteToSQL_Valve(String ConnStrSQL, WaterValve k, UInt16 value)
+        public static String WriteToSQL_Valve(String ConnStrSQL, WaterValve k, UInt16 value)
         {
             String Is = "";
             String Ids = "";
@@ -374,8 +374,12 @@ namespace RybFermaSensors
                         cmd.ExecuteNonQuery();
                     }
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    return "Ошибка записи MySQL(WriteToSQL_Valve) :" + ex.Message;
+                }
             }
+            return "";
         }
         
         public static String WriteToSQL_WriteData(String ConnStrSQL, SensorBaseClass k, UInt16 value)

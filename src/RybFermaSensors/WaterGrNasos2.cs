@@ -189,11 +189,12 @@ namespace RybFermaSensors
         {
             if (obj != null)
             {
-                if (((WaterGrNasos2)obj).WorksTimer != null)
+                Stopwatch worksTimer = ((WaterGrNasos2)obj).WorksTimer;
+                if (worksTimer != null)
                 {
-                    if (((WaterGrNasos2)obj).WorksTimer.ElapsedMilliseconds >= ((WaterGrNasos2)obj).WorksProcess_On)
+                    if (worksTimer.ElapsedMilliseconds >= ((WaterGrNasos2)obj).WorksProcess_On)
                     {
-                        ((WaterGrNasos2)obj).WorksTimer.Restart();
+                        worksTimer.Restart();
                         if (((WaterGrNasos2)obj).Sost1)
                         {
                             ((WaterGrNasos2)obj).WriteValue(1, false);

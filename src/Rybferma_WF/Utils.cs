@@ -40,12 +40,12 @@ namespace RybFerma
         /// </summary>
         /// <param name="FileLogs"></param>
         /// <param name="log"></param>
-        /// <param name="newFile"></param>
-        public static void AddFile(string FileLogs, string log, bool newFile)
+        /// <param name="append">true - дописать в конец файла, false - записать файл заново</param>
+        public static void AddFile(string FileLogs, string log, bool append)
         {
             try
             {
-                using (StreamWriter sr = new StreamWriter(FileLogs, newFile, Encoding.GetEncoding(1251)))
+                using (StreamWriter sr = new StreamWriter(FileLogs, append, Encoding.GetEncoding(1251)))
                 {
                     sr.Write(log);
                     sr.Flush();

@@ -21,6 +21,10 @@ namespace RybFerma.Tests
             Assert.Equal(500, une.Level);
             une.Value = 0;
             Assert.Equal(0, une.Level);
+
+            une.Delta = -10;
+            une.Value = 5;
+            Assert.Equal(0, une.LevelProcent);
         }
     }
 }

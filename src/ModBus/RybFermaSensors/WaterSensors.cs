@@ -93,7 +93,7 @@ namespace RybFermaSensors
         {
             get
             {
-                return (ushort)(((ushort)(Value) + Delta));
+                return (ushort)Math.Max(0, Value + Delta);
             }
         }
         //Норма + Аварийная уставка  в процентах 
@@ -395,7 +395,7 @@ namespace RybFermaSensors
                 IDError = Utils.ObjToInt(iniFile1.ReadINI(IniGroup, "IdError"), -1);
                 SlaveIdError = Utils.ObjToByte(iniFile1.ReadINI(IniGroup, "SlaveIdError"), (byte)0);
                 RegisterError = Utils.ObjToUInt16(iniFile1.ReadINI(IniGroup, "RegisterError"), (ushort)0);
-                TikLiters = Utils.ObjToUInt16(iniFile1.ReadINI(IniGroup, "TikLiters"), (ushort)(1));
+                TikLiters = Utils.ObjToFloat(iniFile1.ReadINI(IniGroup, "TikLiters"), 1f);
                 if (TikLiters == 0)
                     TikLiters = 1;
             }
@@ -653,13 +653,14 @@ namespace RybFermaSensors
         {
             if (obj != null)
             {
-                if (((WaterGrNasos3)obj).WorksTimer != null)
+                Stopwatch worksTimer = ((WaterGrNasos3)obj).WorksTimer;
+                if (worksTimer != null)
                 {
                     if(((WaterGrNasos3)obj).TypeOnNasos > 0)
                     {
-                        if (((WaterGrNasos3)obj).WorksTimer.ElapsedMilliseconds >= ((WaterGrNasos3)obj).WorksProcess_On)
+                        if (worksTimer.ElapsedMilliseconds >= ((WaterGrNasos3)obj).WorksProcess_On)
                         {
-                            ((WaterGrNasos3)obj).WorksTimer.Restart();
+                            worksTimer.Restart();
                             if (((WaterGrNasos3)obj).Sost1)
                             {
                                 ((WaterGrNasos3)obj).WriteValue(1, false);
@@ -685,9 +686,9 @@ namespace RybFermaSensors
                     }
                     else
                     {
-                        if (((WaterGrNasos3)obj).WorksTimer.ElapsedMilliseconds >= ((WaterGrNasos3)obj).WorksProcess_On)
+                        if (worksTimer.ElapsedMilliseconds >= ((WaterGrNasos3)obj).WorksProcess_On)
                         {
-                            ((WaterGrNasos3)obj).WorksTimer.Restart();
+                            worksTimer.Restart();
                             if (((WaterGrNasos3)obj).Sost1 && ((WaterGrNasos3)obj).Sost2)
                             {
                                 ((WaterGrNasos3)obj).WriteValue(1, false);
@@ -749,8 +750,10 @@ namespace RybFermaSensors
                         }
                         CountErrPotok1++;
                     }
+                    else CountErrPotok1 = 0;
                 }
             }
+            else return false;
             return true;
         }
         public bool WriteValue(bool OnOff)
@@ -818,8 +821,10 @@ namespace RybFermaSensors
                         }
                         CountErrPotok1++;
                     }
+                    else CountErrPotok1 = 0;
                 }
             }
+            else return false;
             return true;
         }
         public bool WriteValue(bool OnOff)
