@@ -244,9 +244,9 @@ namespace RybFerma
             string result = "";
             try
             {
-                decimal timeMin = (CycleTime / 60); //-часы
+                decimal timeMin = (CycleTime / 60m); //-часы
                 decimal timeDays = (timeMin / 24);//дни
-                decimal timeMin_w = (workCycleTime / 60); //-часы рабочие
+                decimal timeMin_w = (workCycleTime / 60m); //-часы рабочие
                 decimal timeDays_w = (timeMin_w / 24);//дни рабочие
 
                 #region общее время цикла

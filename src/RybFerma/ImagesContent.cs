@@ -35,12 +35,8 @@ namespace RybFerma
             get { return timerView.Enabled; }
             set
             {   
-                if (!timerView.Enabled)
-                {
-                    timerView.Enabled = true;
-                    controlContent.Visible = true;
-                }
-                else controlContent.Visible = false;
+                timerView.Enabled = value;
+                controlContent.Visible = value;
             }
         }
         public bool ShowDataWorks

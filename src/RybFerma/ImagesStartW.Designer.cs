@@ -627,7 +627,7 @@ namespace RybFerma
             timerView.Enabled = false;
             try
             {
-                WorkData.InitValve(WorkData.ConnStrSQL, WorkData.AppDir, "KNE", ref KNE);
+                WorkData.RefreshValve(ref KNE, ref wKNE);
 
                 WorkData.RefreshNasos(ref NSP, ref wNSP);
                 WorkData.RefreshNasos(ref NST, ref wNST);

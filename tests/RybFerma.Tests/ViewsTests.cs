@@ -60,8 +60,43 @@ namespace RybFerma.Tests
             view.Start();
             WorkData.MySQLProcedure("UPDATE processincub SET workCycle2_Time=900 WHERE id=4");
             Assert.True(DeviceTests.WaitFor(() => cycle2.Value == 900));
+            WorkData.MySQLProcedure("UPDATE processincub SET workCycle2_Time=150 WHERE id=4");
+            Assert.True(DeviceTests.WaitFor(() => cycle2.Value == 150));
+            Assert.EndsWith("[" + 2.5m.ToString("f3") + "ч.]", Find<Label>(view, "labelCycle2").Text);
             view.Stop();
             WorkData.MySQLProcedure("CALL ProcessIncubStop(4);");
+        }
+
+        [Fact]
+        public void FillingViewValveFollowsReaddata()
+        {
+            WorkData.MySQLProcedure("REPLACE INTO readdata (Id, Value) VALUES (42, 1)");
+            ImagesStartW view = new ImagesStartW();
+            ValveShema wKNE = Find<ValveShema>(view, "wKNE");
+            view.Start();
+            Assert.True(DeviceTests.WaitFor(() => wKNE.Value == 1));
+            WorkData.MySQLProcedure("REPLACE INTO readdata (Id, Value) VALUES (42, 0)");
+            Assert.True(DeviceTests.WaitFor(() => wKNE.Value == 0));
+            view.Stop();
+        }
+
+        [Fact]
+        public void ContentViewStartedSwitchesRefreshAndSchedule()
+        {
+            using (Form form = new Form())
+            {
+                ImagesContent view = new ImagesContent();
+                ControlContent schedule = Find<ControlContent>(view, "controlContent");
+                form.Controls.Add(view);
+                form.Show();
+                view.Started = true;
+                view.Started = true;
+                Assert.True(view.Started);
+                Assert.True(schedule.Visible);
+                view.Started = false;
+                Assert.False(view.Started);
+                Assert.False(schedule.Visible);
+            }
         }
 
         [Fact]
