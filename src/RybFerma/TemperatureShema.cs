@@ -224,11 +224,11 @@ namespace RybFerma
             _ValueText1 = value_Max.ToString("F1") + "°C";
             _ValueText2 = value_Text2.ToString("F1") + "°C";
 
-            if (value_Max > value_Text2)
+            if (value_Text2 > value_Max)
             {
                 _ValueColor = _ValueMaxColor;
             }
-            else if (value_Max < value_Text2)
+            else if (value_Text2 < value_Max)
             {
                 _ValueColor = _ValueMinColor;
             }

@@ -17,6 +17,7 @@ namespace RybFerma
             {
                 components.Dispose();
             }
+            if (disposing) pulseTimer.Dispose();
             base.Dispose(disposing);
         }
 

@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 using RybFerma.Class;
 using RybFerma.Controls;
@@ -108,6 +110,51 @@ namespace RybFerma.Tests
             view.Start();
             Assert.True(DeviceTests.WaitFor(() => wUENP.Value == 650));
             view.Stop();
+        }
+
+        private static Color Pixel(Control control, int x, int y)
+        {
+            using (Bitmap bitmap = new Bitmap(control.Width, control.Height))
+            {
+                control.DrawToBitmap(bitmap, new Rectangle(0, 0, control.Width, control.Height));
+                return bitmap.GetPixel(x, y);
+            }
+        }
+
+        [Fact]
+        public void SpawningTemperatureAboveMaximumIsRedAndBelowItYellow()
+        {
+            WorkData.MySQLProcedure("REPLACE INTO readdata (Id, Value) VALUES (11, 350), (12, 250)");
+            ImagesSpawning view = new ImagesSpawning();
+            TemperatureShema wTENP = Find<TemperatureShema>(view, "wTENP");
+            TemperatureShema wTENT = Find<TemperatureShema>(view, "wTENT");
+            view.Start();
+            Assert.True(DeviceTests.WaitFor(() => wTENP.ValueTemperature == 35 && wTENT.ValueTemperature == 25));
+            view.Stop();
+
+            Color hot = Pixel(wTENP, wTENP.Width / 2, 1), cold = Pixel(wTENT, wTENT.Width / 2, 1);
+            Assert.True(hot.R > 60 && hot.G < hot.R / 3, hot.ToString());
+            Assert.True(cold.R > 60 && cold.G > cold.R / 2, cold.ToString());
+        }
+
+        [Fact]
+        public void PressureDiamondFillsItsControlAndPulsingStopsOnDispose()
+        {
+            DPShema dp = new DPShema();
+            dp.Value = 1;
+            Assert.Equal(Color.Yellow.ToArgb(), Pixel(dp, dp.Width / 2, dp.Height * 3 / 4).ToArgb());
+
+            LedShema led = new LedShema();
+            PipeLineShema pipe = new PipeLineShema();
+            led.Value = true;
+            pipe.Value = true;
+            BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
+            Timer ledPulse = (Timer)typeof(LedShema).GetField("pulseTimer", field).GetValue(led);
+            Timer pipePulse = (Timer)typeof(PipeLineShema).GetField("pulseTimer", field).GetValue(pipe);
+            led.Dispose();
+            pipe.Dispose();
+            Assert.False(ledPulse.Enabled);
+            Assert.False(pipePulse.Enabled);
         }
 
         [Fact]

@@ -50,12 +50,12 @@ namespace RybFerma
         protected override void OnPaint(PaintEventArgs e)
         {
             int pw = this.Width / 10;
-            int h2 = this.Width / 2;
-            int w2 = this.Height / 2;
+            int h2 = this.Height / 2;
+            int w2 = this.Width / 2;
             Point[] pointArray = new Point[]{
             new Point(0,h2),
-            new Point(w2, this.Width),
-            new Point(this.Height,h2),
+            new Point(w2, this.Height),
+            new Point(this.Width,h2),
             new Point(w2,0),
             new Point(0,h2)};
 

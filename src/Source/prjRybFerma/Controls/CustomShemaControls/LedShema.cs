@@ -97,6 +97,7 @@ namespace RybFerma
             {
                 components.Dispose();
             }
+            if (disposing) pulseTimer.Dispose();
             base.Dispose(disposing);
         }
         #region Component Designer generated code
