@@ -894,7 +894,7 @@ namespace RybFerma
             this.bProcess74Not.TabIndex = 34;
             this.bProcess74Not.Text = "Нагрев воды в ёмкости\r\nтоварной рыбы";
             this.bProcess74Not.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.bProcess74Not.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bProcess74Not_MouseClick);
+            this.bProcess74Not.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bProcess74Not_MouseUp);
             // 
             // bProcess73Not
             // 
@@ -912,7 +912,7 @@ namespace RybFerma
             this.bProcess73Not.TabIndex = 33;
             this.bProcess73Not.Text = "Нагрев воды в ёмкости\r\nпроизводителя";
             this.bProcess73Not.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.bProcess73Not.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bProcess73Not_MouseClick);
+            this.bProcess73Not.MouseUp += new System.Windows.Forms.MouseEventHandler(this.bProcess73Not_MouseUp);
             // 
             // imagesMainForm1
             // 
@@ -2005,8 +2005,8 @@ namespace RybFerma
         }
         #endregion
 
-        private RybFerma.Class.FormMessagesBox tempWait3 = null;
-        private RybFerma.Class.FormMessagesBox tempWait4 = null;
+        private FormMessagesBox tempWait3 = null;
+        private FormMessagesBox tempWait4 = null;
 
         private volatile bool CloseApplication = false;
         private volatile int  ReloadShowServersStatus = 0;
@@ -2250,7 +2250,7 @@ namespace RybFerma
             slInfoSost3.ToolTipText = "Служба windows " + Server3 + " не установлена";
             ShowServersStatusBar();
 
-            lDateTime.Text = (DateTime.Now).ToString("dd.MM.yyyy HH:mm");
+            lDateTime.Text = DateTime.Now.ToString("dd.MM.yyyy HH:mm");
         }
 
         private void FormMain_Load(object sender, EventArgs e)
@@ -2407,7 +2407,7 @@ namespace RybFerma
 
             try
             {
-                string timenow = (DateTime.Now).ToString("dd.MM.yyyy HH:mm");
+                string timenow = DateTime.Now.ToString("dd.MM.yyyy HH:mm");
                 if (lDateTime.Text != timenow)
                     lDateTime.Text = timenow;
 
@@ -2420,7 +2420,7 @@ namespace RybFerma
                     {
                         case "ProcessContent":
                             {
-                                if (!(tabPage2.ImageIndex == kvp.Value.SostProcess))
+                                if (tabPage2.ImageIndex != kvp.Value.SostProcess)
                                     tabPage2.ImageIndex = kvp.Value.SostProcess;
 
                                 if (panelWorks2.ProcessSost != kvp.Value.SostProcess)
@@ -2451,7 +2451,7 @@ namespace RybFerma
                             break;
                         case "ProcessSpawning":
                             {
-                                if (!(tabPage3.ImageIndex == kvp.Value.SostProcess))
+                                if (tabPage3.ImageIndex != kvp.Value.SostProcess)
                                     tabPage3.ImageIndex = kvp.Value.SostProcess;
 
                                 if (panelWorks3.ProcessSost != kvp.Value.SostProcess)
@@ -2488,7 +2488,7 @@ namespace RybFerma
                             break;
                         case "ProcessIncub":
                             {
-                                if (!(tabPage4.ImageIndex == kvp.Value.SostProcess))
+                                if (tabPage4.ImageIndex != kvp.Value.SostProcess)
                                     tabPage4.ImageIndex = kvp.Value.SostProcess;
 
                                 if (panelWorks4.ProcessSost != kvp.Value.SostProcess)
@@ -2525,7 +2525,7 @@ namespace RybFerma
                             break;
                         case "ProcessProduct":
                             {
-                                if (!(tabPage5.ImageIndex == kvp.Value.SostProcess))
+                                if (tabPage5.ImageIndex != kvp.Value.SostProcess)
                                     tabPage5.ImageIndex = kvp.Value.SostProcess;
 
                                 if (panelWorks5.ProcessSost != kvp.Value.SostProcess)
@@ -2538,7 +2538,7 @@ namespace RybFerma
                             break;
                         case "ProcessPreSale":
                             {
-                                if (!(tabPage6.ImageIndex == kvp.Value.SostProcess))
+                                if (tabPage6.ImageIndex != kvp.Value.SostProcess)
                                     tabPage6.ImageIndex = kvp.Value.SostProcess;
 
                                 if (panelWorks6.ProcessSost != kvp.Value.SostProcess)
@@ -2550,7 +2550,7 @@ namespace RybFerma
                             break;
                         case "ProcessStartWork":
                             {
-                                if (!(tabPage71.ImageIndex == kvp.Value.SostProcess))
+                                if (tabPage71.ImageIndex != kvp.Value.SostProcess)
                                     tabPage71.ImageIndex = kvp.Value.SostProcess;
 
                                 if (panelWorks71.ProcessSost != kvp.Value.SostProcess)
@@ -2559,7 +2559,7 @@ namespace RybFerma
                             break;
                         case "ProcessNE":
                             {
-                                if (!(tabPage72.ImageIndex == kvp.Value.SostProcess))
+                                if (tabPage72.ImageIndex != kvp.Value.SostProcess)
                                     tabPage72.ImageIndex = kvp.Value.SostProcess;
 
                                 if (panelWorks72.ProcessSost != kvp.Value.SostProcess)
@@ -2569,20 +2569,20 @@ namespace RybFerma
                         case "ProcessHot_P":
                             {
                                 int tempSost = kvp.Value.SostProcess;
-                                if (!(bProcess73Not.ImageIndex == tempSost))
+                                if (bProcess73Not.ImageIndex != tempSost)
                                     bProcess73Not.ImageIndex = tempSost;
                             }
                             break;
                         case "ProcessHot_T":
                             {
                                 int tempSost = kvp.Value.SostProcess;
-                                if (!(bProcess74Not.ImageIndex == tempSost))
+                                if (bProcess74Not.ImageIndex != tempSost)
                                     bProcess74Not.ImageIndex = tempSost;
                             }
                             break;
                         case "ProcessHotDoliv_P":
                             {
-                                if (!(tabPage73.ImageIndex == kvp.Value.SostProcess))
+                                if (tabPage73.ImageIndex != kvp.Value.SostProcess)
                                     tabPage73.ImageIndex = kvp.Value.SostProcess;
 
                                 if (panelWorks73.ProcessSost != kvp.Value.SostProcess)
@@ -2591,7 +2591,7 @@ namespace RybFerma
                             break;
                         case "ProcessHotDoliv_T":
                             {
-                                if (!(tabPage74.ImageIndex == kvp.Value.SostProcess))
+                                if (tabPage74.ImageIndex != kvp.Value.SostProcess)
                                     tabPage74.ImageIndex = kvp.Value.SostProcess;
 
                                 if (panelWorks74.ProcessSost != kvp.Value.SostProcess)
@@ -2600,7 +2600,7 @@ namespace RybFerma
                             break;
                         case "ProcessOxygen":
                             {
-                                if (!(tabPage75.ImageIndex == kvp.Value.SostProcess))
+                                if (tabPage75.ImageIndex != kvp.Value.SostProcess)
                                     tabPage75.ImageIndex = kvp.Value.SostProcess;
 
                                 if (panelWorks75.ProcessSost != kvp.Value.SostProcess)
@@ -2610,16 +2610,16 @@ namespace RybFerma
                     }
                 }
 
-                if (!(bProcess2.ImageIndex == tabPage2.ImageIndex)) bProcess2.ImageIndex = tabPage2.ImageIndex;
-                if (!(bProcess3.ImageIndex == tabPage3.ImageIndex)) bProcess3.ImageIndex = tabPage3.ImageIndex;
-                if (!(bProcess4.ImageIndex == tabPage4.ImageIndex)) bProcess4.ImageIndex = tabPage4.ImageIndex;
-                if (!(bProcess5.ImageIndex == tabPage5.ImageIndex)) bProcess5.ImageIndex = tabPage5.ImageIndex;
-                if (!(bProcess6.ImageIndex == tabPage6.ImageIndex)) bProcess6.ImageIndex = tabPage6.ImageIndex;
-                if (!(bProcess71.ImageIndex == tabPage71.ImageIndex)) bProcess71.ImageIndex = tabPage71.ImageIndex;
-                if (!(bProcess72.ImageIndex == tabPage72.ImageIndex)) bProcess72.ImageIndex = tabPage72.ImageIndex;
-                if (!(bProcess73.ImageIndex == tabPage73.ImageIndex)) bProcess73.ImageIndex = tabPage73.ImageIndex;
-                if (!(bProcess74.ImageIndex == tabPage74.ImageIndex)) bProcess74.ImageIndex = tabPage74.ImageIndex;
-                if (!(bProcess75.ImageIndex == tabPage75.ImageIndex)) bProcess75.ImageIndex = tabPage75.ImageIndex;
+                if (bProcess2.ImageIndex != tabPage2.ImageIndex) bProcess2.ImageIndex = tabPage2.ImageIndex;
+                if (bProcess3.ImageIndex != tabPage3.ImageIndex) bProcess3.ImageIndex = tabPage3.ImageIndex;
+                if (bProcess4.ImageIndex != tabPage4.ImageIndex) bProcess4.ImageIndex = tabPage4.ImageIndex;
+                if (bProcess5.ImageIndex != tabPage5.ImageIndex) bProcess5.ImageIndex = tabPage5.ImageIndex;
+                if (bProcess6.ImageIndex != tabPage6.ImageIndex) bProcess6.ImageIndex = tabPage6.ImageIndex;
+                if (bProcess71.ImageIndex != tabPage71.ImageIndex) bProcess71.ImageIndex = tabPage71.ImageIndex;
+                if (bProcess72.ImageIndex != tabPage72.ImageIndex) bProcess72.ImageIndex = tabPage72.ImageIndex;
+                if (bProcess73.ImageIndex != tabPage73.ImageIndex) bProcess73.ImageIndex = tabPage73.ImageIndex;
+                if (bProcess74.ImageIndex != tabPage74.ImageIndex) bProcess74.ImageIndex = tabPage74.ImageIndex;
+                if (bProcess75.ImageIndex != tabPage75.ImageIndex) bProcess75.ImageIndex = tabPage75.ImageIndex;
 
                 if (!processMessager2.Started) processMessager2.Start();
                 if (!processMessager3.Started) processMessager3.Start();
@@ -2660,7 +2660,6 @@ namespace RybFerma
         {
             bool isStartAll = true;
             int idProcess = processButtonChangedArgs.IDProcess;
-            int sostProcess = processButtonChangedArgs.ProcessSost;
             ((PanelWorks)(sender)).ProcessSost = -1;
 
             switch (processButtonChangedArgs.ProcessSost)
@@ -3050,7 +3049,7 @@ namespace RybFerma
             }
         }
 
-        private void bProcess73Not_MouseClick(object sender, MouseEventArgs e)
+        private void bProcess73Not_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
@@ -3058,7 +3057,7 @@ namespace RybFerma
                 contextMenuStripHot_ENP.Show(botLeft);
             }
         }
-        private void bProcess74Not_MouseClick(object sender, MouseEventArgs e)
+        private void bProcess74Not_MouseUp(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left)
             {
