@@ -282,8 +282,7 @@ namespace RybFerma
             }
             catch
             {
-                DateTime? d = null;
-                return d;
+                return null;
             }
         }
         public static string GetTextFile(string FName)
@@ -309,13 +308,13 @@ namespace RybFerma
             byte[] array = BitConverter.GetBytes(c);
             return BitConverter.ToSingle(array, 0);
         }
-        public static byte GetBitUInt16(ushort argument, int nByte)
+        public static byte GetBitUInt16(ushort argument, int nBit)
         {
-            int num = (int)(nByte - 1);
-            if (num > 15 || num < 0)
+            int shift = nBit - 1;
+            if (shift > 15 || shift < 0)
                 return 0;
             else
-                return (byte)((argument >> num) & 1);
+                return (byte)((argument >> shift) & 1);
         }
 
         // Преобразование типов.
@@ -391,7 +390,7 @@ namespace RybFerma
             {
                 return defaultValue;
             }
-            return defaultValue; ;
+            return defaultValue;
         }
         public static ushort ObjToUInt16(object s)
         {
@@ -408,7 +407,7 @@ namespace RybFerma
             {
                 return defaultVal;
             }
-            return defaultVal; ;
+            return defaultVal;
         }
         public static double ObjToDouble(object s)
         {

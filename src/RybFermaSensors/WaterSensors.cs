@@ -44,9 +44,7 @@ namespace RybFermaSensors
 
         public bool ReadValue()
         {
-            bool rt = ReadValues();
-
-            return rt;
+            return ReadValues();
         }
         //метры минимум-максимум
         public ushort MeterMinMax
@@ -268,7 +266,7 @@ namespace RybFermaSensors
                 IDRead = Utils.ObjToInt(iniFile1.ReadINI(IniGroup, "IDRead"), -1);
                 SlaveId = Utils.ObjToByte(iniFile1.ReadINI(IniGroup, "SlaveId"));
                 Register = Utils.ObjToUInt16(iniFile1.ReadINI(IniGroup, "Register"));
-                IDError = Utils.ObjToInt(iniFile1.ReadINI(IniGroup, "IdError"), -1); ;
+                IDError = Utils.ObjToInt(iniFile1.ReadINI(IniGroup, "IdError"), -1);
                 SlaveIdError = Utils.ObjToByte(iniFile1.ReadINI(IniGroup, "SlaveIdError"));
                 RegisterError = Utils.ObjToUInt16(iniFile1.ReadINI(IniGroup, "RegisterError"));
                 //файл
@@ -294,9 +292,7 @@ namespace RybFermaSensors
         }
         public bool ReadValue()
         {
-            bool rt = ReadValues();
-
-            return rt;
+            return ReadValues();
         }
         public double Temperature
         { 
@@ -304,9 +300,9 @@ namespace RybFermaSensors
             {
                 if(DecimalPoint > 0)
                 {
-                    return ((double)Value) / ((double)(DecimalPoint));
+                    return (double)Value / DecimalPoint;
                 }
-                return (double)(Value);
+                return Value;
             }
         }
         public void LoadFileIni(string FileIni)
@@ -366,14 +362,14 @@ namespace RybFermaSensors
         {
             get
             {
-                return ((float)(((float)((CountTiks - CountTiksDay)) * TikLiters)) / 1000);
+                return (float)(CountTiks - CountTiksDay) * TikLiters / 1000;
             }
         }
         public float ValueDayLiters
         {
             get
             {
-                return ((float)(((float)((CountTiks - CountTiksDay)) * TikLiters)));
+                return (float)(CountTiks - CountTiksDay) * TikLiters;
             }
         }
         public void LoadFileIni(string FileIni)
@@ -739,7 +735,7 @@ namespace RybFermaSensors
             {
                 if (SostOnOff)
                 {
-                    if (!(DSost))
+                    if (!DSost)
                     {
                         if (CountErrPotok1 > Constants.PotokCount)
                         {
@@ -809,7 +805,7 @@ namespace RybFermaSensors
             {
                 if (SostOnOff)
                 {
-                    if (!(DSost))
+                    if (!DSost)
                     {
                         if (CountErrPotok1 > Constants.PotokCount)
                         {
