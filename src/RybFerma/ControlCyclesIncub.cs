@@ -165,13 +165,13 @@ namespace RybFerma
         /// </summary>
         private int _Cycle1Time1 = 0;
         /// <summary>
-        /// время цикла 2 инкубатора [часть-1] .
+        /// время цикла 1 инкубатора [часть-2] .
         /// </summary>
-        private int _Cycle2Time1 = 0;
+        private int _Cycle1Time2 = 0;
         /// <summary>
-        /// время цикла 3 инкубатора [часть-1] .
+        /// время цикла 1 инкубатора [часть-3] .
         /// </summary>
-        private int _Cycle3Time1 = 0;
+        private int _Cycle1Time3 = 0;
         /// <summary>
         /// время цикла 2 инкубатора .
         /// </summary>
@@ -195,13 +195,13 @@ namespace RybFerma
         /// </summary>
         private int _workCycle1Time1 = 0;
         /// <summary>
-        /// рабочее время цикла 2 [часть-1] .
+        /// рабочее время цикла 1 [часть-2] .
         /// </summary>
-        private int _workCycle2Time1 = 0;
+        private int _workCycle1Time2 = 0;
         /// <summary>
-        /// рабочее время цикла 3 [часть-1] .
+        /// рабочее время цикла 1 [часть-3] .
         /// </summary>
-        private int _workCycle3Time1 = 0;
+        private int _workCycle1Time3 = 0;
         /// <summary>
         /// рабочее время цикла 2 .
         /// </summary>
@@ -333,16 +333,16 @@ namespace RybFerma
         {
             _CycleTime1 = 0;
             _Cycle1Time1 = 0;
-            _Cycle2Time1 = 0;
-            _Cycle3Time1 = 0;
+            _Cycle1Time2 = 0;
+            _Cycle1Time3 = 0;
             _CycleTime2 = 0;
             _CycleTime3 = 0;
             _CycleTime4 = 0;
             //рабочее время 
             _workCycleTime1 = 0;
             _workCycle1Time1 = 0;
-            _workCycle2Time1 = 0;
-            _workCycle3Time1 = 0;
+            _workCycle1Time2 = 0;
+            _workCycle1Time3 = 0;
             _workCycleTime2 = 0;
             _workCycleTime3 = 0;
             _workCycleTime4 = 0;
@@ -362,20 +362,20 @@ FROM processincub WHERE id=4";
                         while (reader.Read())
                         {
                             if (reader.GetValue(0) != DBNull.Value) _Cycle1Time1 = reader.GetInt32(0);
-                            if (reader.GetValue(1) != DBNull.Value) _Cycle2Time1 = reader.GetInt32(1);
-                            if (reader.GetValue(2) != DBNull.Value) _Cycle3Time1 = reader.GetInt32(2);
+                            if (reader.GetValue(1) != DBNull.Value) _Cycle1Time2 = reader.GetInt32(1);
+                            if (reader.GetValue(2) != DBNull.Value) _Cycle1Time3 = reader.GetInt32(2);
                             if (reader.GetValue(3) != DBNull.Value) _CycleTime2 = reader.GetInt32(3);
                             if (reader.GetValue(4) != DBNull.Value) _CycleTime3 = reader.GetInt32(4);
                             if (reader.GetValue(5) != DBNull.Value) _CycleTime4 = reader.GetInt32(5);
                             if (reader.GetValue(6) != DBNull.Value) _workCycle1Time1 = reader.GetInt32(6);
-                            if (reader.GetValue(7) != DBNull.Value) _workCycle2Time1 = reader.GetInt32(7);
-                            if (reader.GetValue(8) != DBNull.Value) _workCycle3Time1 = reader.GetInt32(8);
+                            if (reader.GetValue(7) != DBNull.Value) _workCycle1Time2 = reader.GetInt32(7);
+                            if (reader.GetValue(8) != DBNull.Value) _workCycle1Time3 = reader.GetInt32(8);
                             if (reader.GetValue(9) != DBNull.Value) _workCycleTime2 = reader.GetInt32(9);
                             if (reader.GetValue(10) != DBNull.Value) _workCycleTime3 = reader.GetInt32(10);
                             if (reader.GetValue(11) != DBNull.Value) _workCycleTime4 = reader.GetInt32(11);
                         }
-                        _CycleTime1 = _Cycle1Time1 + _Cycle2Time1 + _Cycle3Time1;
-                        _workCycleTime1 = _workCycle1Time1 + _workCycle2Time1 + _workCycle3Time1;
+                        _CycleTime1 = _Cycle1Time1 + _Cycle1Time2 + _Cycle1Time3;
+                        _workCycleTime1 = _workCycle1Time1 + _workCycle1Time2 + _workCycle1Time3;
                         RefreshTime();
                     }
                 }
@@ -384,16 +384,16 @@ FROM processincub WHERE id=4";
             {
                 _CycleTime1 = 0;
                 _Cycle1Time1 = 0;
-                _Cycle2Time1 = 0;
-                _Cycle3Time1 = 0;
+                _Cycle1Time2 = 0;
+                _Cycle1Time3 = 0;
                 _CycleTime2 = 0;
                 _CycleTime3 = 0;
                 _CycleTime4 = 0;
                 //рабочее время 
                 _workCycleTime1 = 0;
                 _workCycle1Time1 = 0;
-                _workCycle2Time1 = 0;
-                _workCycle3Time1 = 0;
+                _workCycle1Time2 = 0;
+                _workCycle1Time3 = 0;
                 _workCycleTime2 = 0;
                 _workCycleTime3 = 0;
                 _workCycleTime4 = 0;
@@ -408,8 +408,8 @@ FROM processincub WHERE id=4";
             //рабочее время 
             _workCycleTime1 = 0;
             _workCycle1Time1 = 0;
-            _workCycle2Time1 = 0;
-            _workCycle3Time1 = 0;
+            _workCycle1Time2 = 0;
+            _workCycle1Time3 = 0;
             _workCycleTime2 = 0;
             _workCycleTime3 = 0;
             _workCycleTime4 = 0;
@@ -428,13 +428,13 @@ FROM processincub WHERE id=4";
                         while (reader.Read())
                         {
                             if (reader.GetValue(0) != DBNull.Value) _workCycle1Time1 = reader.GetInt32(0);
-                            if (reader.GetValue(1) != DBNull.Value) _workCycle2Time1 = reader.GetInt32(1);
-                            if (reader.GetValue(2) != DBNull.Value) _workCycle3Time1 = reader.GetInt32(2);
+                            if (reader.GetValue(1) != DBNull.Value) _workCycle1Time2 = reader.GetInt32(1);
+                            if (reader.GetValue(2) != DBNull.Value) _workCycle1Time3 = reader.GetInt32(2);
                             if (reader.GetValue(3) != DBNull.Value) _workCycleTime2 = reader.GetInt32(3);
                             if (reader.GetValue(4) != DBNull.Value) _workCycleTime3 = reader.GetInt32(4);
                             if (reader.GetValue(5) != DBNull.Value) _workCycleTime4 = reader.GetInt32(5);
                         }
-                        _workCycleTime1 = _workCycle1Time1 + _workCycle2Time1 + _workCycle3Time1;
+                        _workCycleTime1 = _workCycle1Time1 + _workCycle1Time2 + _workCycle1Time3;
                         RefreshTimeProgress();
                     }
                 }
@@ -443,8 +443,8 @@ FROM processincub WHERE id=4";
             {
                 _workCycleTime1 = 0;
                 _workCycle1Time1 = 0;
-                _workCycle2Time1 = 0;
-                _workCycle3Time1 = 0;
+                _workCycle1Time2 = 0;
+                _workCycle1Time3 = 0;
                 _workCycleTime2 = 0;
                 _workCycleTime3 = 0;
                 _workCycleTime4 = 0;

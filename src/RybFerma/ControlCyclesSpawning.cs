@@ -40,10 +40,10 @@ namespace RybFerma
             {
                 if (workCycleTime > CycleTime) workCycleTime = CycleTime;
                 decimal HH = (decimal)CycleTime / 60;
-                decimal dd = (decimal)HH / 24;
+                decimal dd = HH / 24;
 
                 decimal HH2 = (decimal)workCycleTime / 60;
-                decimal dd2 = (decimal)HH2 / 24;
+                decimal dd2 = HH2 / 24;
 
                 if(dd > 1)
                 {
@@ -123,26 +123,26 @@ namespace RybFerma
             _workCycleTime4 = 0;
             try
             {
-                using (MySqlConnection connnv = new MySqlConnection(WorkData.ConnStrSQL))
+                using (MySqlConnection conn = new MySqlConnection(WorkData.ConnStrSQL))
                 {
-                    connnv.Open();
+                    conn.Open();
                     string sql = @"SELECT Cycle1_Time, Cycle2_Time, Cycle3_Time, Cycle4_Time, 
 workCycle1_Time, workCycle2_Time, workCycle3_Time, workCycle4_Time 
 FROM processspawning WHERE id=5";
-                    MySqlCommand cmd = new MySqlCommand(sql, connnv);
-                    using (MySqlDataReader la = cmd.ExecuteReader())
+                    MySqlCommand cmd = new MySqlCommand(sql, conn);
+                    using (MySqlDataReader reader = cmd.ExecuteReader())
                     {
-                        while (la.Read())
+                        while (reader.Read())
                         {
-                            if (la.GetValue(0) != DBNull.Value) _CycleTime1 = la.GetInt32(0);
-                            if (la.GetValue(1) != DBNull.Value) _CycleTime2 = la.GetInt32(1);
-                            if (la.GetValue(2) != DBNull.Value) _CycleTime3 = la.GetInt32(2);
-                            if (la.GetValue(3) != DBNull.Value) _CycleTime4 = la.GetInt32(3);
+                            if (reader.GetValue(0) != DBNull.Value) _CycleTime1 = reader.GetInt32(0);
+                            if (reader.GetValue(1) != DBNull.Value) _CycleTime2 = reader.GetInt32(1);
+                            if (reader.GetValue(2) != DBNull.Value) _CycleTime3 = reader.GetInt32(2);
+                            if (reader.GetValue(3) != DBNull.Value) _CycleTime4 = reader.GetInt32(3);
 
-                            if (la.GetValue(4) != DBNull.Value) _workCycleTime1 = la.GetInt32(4);
-                            if (la.GetValue(5) != DBNull.Value) _workCycleTime2 = la.GetInt32(5);
-                            if (la.GetValue(6) != DBNull.Value) _workCycleTime3 = la.GetInt32(6);
-                            if (la.GetValue(7) != DBNull.Value) _workCycleTime4 = la.GetInt32(7);
+                            if (reader.GetValue(4) != DBNull.Value) _workCycleTime1 = reader.GetInt32(4);
+                            if (reader.GetValue(5) != DBNull.Value) _workCycleTime2 = reader.GetInt32(5);
+                            if (reader.GetValue(6) != DBNull.Value) _workCycleTime3 = reader.GetInt32(6);
+                            if (reader.GetValue(7) != DBNull.Value) _workCycleTime4 = reader.GetInt32(7);
 
                         }
                         RefreshTime();
@@ -172,20 +172,20 @@ FROM processspawning WHERE id=5";
             _workCycleTime4 = 0;
             try
             {
-                using (MySqlConnection connnv = new MySqlConnection(WorkData.ConnStrSQL))
+                using (MySqlConnection conn = new MySqlConnection(WorkData.ConnStrSQL))
                 {
-                    connnv.Open();
+                    conn.Open();
                     string sql = @"SELECT workCycle1_Time, workCycle2_Time, workCycle3_Time, workCycle4_Time 
 FROM processspawning WHERE id=5";
-                    MySqlCommand cmd = new MySqlCommand(sql, connnv);
-                    using (MySqlDataReader la = cmd.ExecuteReader())
+                    MySqlCommand cmd = new MySqlCommand(sql, conn);
+                    using (MySqlDataReader reader = cmd.ExecuteReader())
                     {
-                        while (la.Read())
+                        while (reader.Read())
                         {
-                            if (la.GetValue(0) != DBNull.Value) _workCycleTime1 = la.GetInt32(0);
-                            if (la.GetValue(1) != DBNull.Value) _workCycleTime2 = la.GetInt32(1);
-                            if (la.GetValue(2) != DBNull.Value) _workCycleTime3 = la.GetInt32(2);
-                            if (la.GetValue(3) != DBNull.Value) _workCycleTime4 = la.GetInt32(3);
+                            if (reader.GetValue(0) != DBNull.Value) _workCycleTime1 = reader.GetInt32(0);
+                            if (reader.GetValue(1) != DBNull.Value) _workCycleTime2 = reader.GetInt32(1);
+                            if (reader.GetValue(2) != DBNull.Value) _workCycleTime3 = reader.GetInt32(2);
+                            if (reader.GetValue(3) != DBNull.Value) _workCycleTime4 = reader.GetInt32(3);
                         }
                         RefreshTimeProgress();
                     }

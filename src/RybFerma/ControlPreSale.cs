@@ -330,8 +330,7 @@ namespace RybFerma
 
 		private bool _WorksSeting()
 		{
-			bool bl=true;
-			return bl;
+			return true;
 		}
 
 				#region Данные графика для цикла предпродажной готовности, время цикла

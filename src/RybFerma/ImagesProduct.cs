@@ -16,11 +16,11 @@ namespace RybFerma
 
         private int _SostProcess = 0;
 
-        private System.String InfoLevelUPE = "";
-        private System.String InfoLevelUEPV = "";
+        private string InfoLevelUPE = "";
+        private string InfoLevelUEPV = "";
 
-        private System.Int32 bNGV_PE_EPV_Value = 0;
-        private System.Int32 bNG5_Value = 0;
+        private int bNGV_PE_EPV_Value = 0;
+        private int bNG5_Value = 0;
 
         public ImagesProduct()
         {
@@ -757,7 +757,7 @@ namespace RybFerma
 
         #endregion
 
-        public System.Boolean Started
+        public bool Started
         {
             get { return this.timerView.Enabled; }
         }
@@ -778,7 +778,7 @@ namespace RybFerma
         /// 1=Процесс запущен
         /// 2=На паузе
         /// </summary>
-        public System.Int32 SostProcess
+        public int SostProcess
         {
             get { return _SostProcess; }
             set { if (this._SostProcess != value) this._SostProcess = value; }

@@ -39,14 +39,12 @@ namespace RybFerma
         public void Start()
         {
             // Перенесём записи прошлых лет в архив, если файл слишком велик (> 2M)
-            Int64 i1 = Utils.SizeFile(AppDir + "\\DataLog\\" + ProcessName + ".msg");
-            if (i1 > 2048L * 1024L)
+            if (Utils.SizeFile(AppDir + "\\DataLog\\" + ProcessName + ".msg") > 2048L * 1024L)
             {
                 ClearFileOldYear(AppDir + "\\DataLog\\" + ProcessName + ".msg");
             }
 
-            Int64 i2 = Utils.SizeFile(AppDir + "\\DataLog\\" + ProcessName + ".err");
-            if (i2 > 2048L * 1024L)
+            if (Utils.SizeFile(AppDir + "\\DataLog\\" + ProcessName + ".err") > 2048L * 1024L)
             {
                 ClearFileOldYear(AppDir + "\\DataLog\\" + ProcessName + ".err");
             }
@@ -73,7 +71,7 @@ namespace RybFerma
                             String line;
                             while ((line = sr.ReadLine()) != null)
                             {
-                                if (GetYear(line))
+                                if (IsCurrentYear(line))
                                     sw2.WriteLine(line);
                                 else
                                     sw1.WriteLine(line);
@@ -87,7 +85,7 @@ namespace RybFerma
             }
         }
 
-        protected bool GetYear(String line)
+        protected bool IsCurrentYear(String line)
         {
             string s = line.Trim();
             if (s.IndexOf(DateTime.Now.Year.ToString() + "-", 0, Math.Min(5, s.Length)) != -1)
@@ -106,17 +104,17 @@ namespace RybFerma
             try
             {
                 String txt = "";
-                using (StreamReader sw = new StreamReader(filename, System.Text.Encoding.GetEncoding(1251)))
+                using (StreamReader sr = new StreamReader(filename, System.Text.Encoding.GetEncoding(1251)))
                 {
-                    while (!sw.EndOfStream)
-                        txt += sw.ReadLine() + "\r\n";
+                    while (!sr.EndOfStream)
+                        txt += sr.ReadLine() + "\r\n";
                 }
                 if (tb.Text.Length != txt.Length)
                 {
                     tb.Text = txt;
                     tb.SelectionStart = tb.TextLength;
                     tb.ScrollToCaret();
-                };
+                }
             }
             catch
             {
@@ -190,14 +188,14 @@ namespace RybFerma
                     String s1 = "";
                     String s2 = "";
 
-                    Boolean b = true;
+                    Boolean inLastRun = true;
                     for (int i = txtMessages.Lines.Count() - 1; i >= 0; i--)
                     {
-                        if (b)
+                        if (inLastRun)
                         {
                             if (txtMessages.Lines[i].IndexOf("ЗАПУСК РЕЖИМА [") != (-1))
                             {
-                                b = false;
+                                inLastRun = false;
                             }
                             s1 = txtMessages.Lines[i] + "\r\n" + s1;
                         }

@@ -11,7 +11,7 @@ namespace RybFerma
         public event OnValueChanged ValueChanged;
 
         private NumericUpDown nTime = new NumericUpDown();
-        private bool SetValue = false;
+        private bool settingValue = false;
 
         public SetTimeWorkNG()
         {
@@ -28,15 +28,15 @@ namespace RybFerma
             get { return Convert.ToInt32(nTime.Value); }
             set
             {
-                SetValue = true;
+                settingValue = true;
                 nTime.Value = Math.Max(nTime.Minimum, Math.Min(nTime.Maximum, value));
-                SetValue = false;
+                settingValue = false;
             }
         }
 
         private void nTime_ValueChanged(object sender, EventArgs e)
         {
-            if (!SetValue && ValueChanged != null) ValueChanged();
+            if (!settingValue && ValueChanged != null) ValueChanged();
         }
     }
 }

@@ -39,7 +39,7 @@ namespace RybFerma
                     object sost = cmd1.ExecuteScalar();
 
                     if (sost != null)
-                        ret = ((int)sost == 1) ? true : false;
+                        ret = (int)sost == 1;
                 }
 
             }
@@ -138,7 +138,7 @@ namespace RybFerma
                 return null;
             }
 
-            return (bRet == true) ? ret : null;
+            return bRet ? ret : null;
         }
 
         public static WorkCycleSpawning GetProcessSpawningWork()
@@ -193,7 +193,7 @@ namespace RybFerma
                 return null;
             }
 
-            return (bRet == true) ? ret : null;
+            return bRet ? ret : null;
         }
 
 
@@ -218,7 +218,7 @@ namespace RybFerma
                     cmd1.Parameters.AddWithValue("@mID", id);
                     cmd1.Parameters["@mID"].Direction = ParameterDirection.Input;
 
-                    cmd1.Parameters.AddWithValue("@mName", (String)NameField);
+                    cmd1.Parameters.AddWithValue("@mName", NameField);
                     cmd1.Parameters["@mName"].Direction = ParameterDirection.Input;
 
                     cmd1.Parameters.AddWithValue("@mValue", MySqlDbType.Int32);
@@ -259,7 +259,7 @@ namespace RybFerma
                     cmd1.Parameters.AddWithValue("@mID", id);
                     cmd1.Parameters["@mID"].Direction = ParameterDirection.Input;
 
-                    cmd1.Parameters.AddWithValue("@mName", (String)NameField);
+                    cmd1.Parameters.AddWithValue("@mName", NameField);
                     cmd1.Parameters["@mName"].Direction = ParameterDirection.Input;
 
                     cmd1.Parameters.AddWithValue("@mValue", MySqlDbType.Int32);
@@ -301,7 +301,7 @@ namespace RybFerma
                     cmd1.Parameters.AddWithValue("@mID", id);
                     cmd1.Parameters["@mID"].Direction = ParameterDirection.Input;
 
-                    cmd1.Parameters.AddWithValue("@mName", (String)NameField);
+                    cmd1.Parameters.AddWithValue("@mName", NameField);
                     cmd1.Parameters["@mName"].Direction = ParameterDirection.Input;
 
                     cmd1.Parameters.AddWithValue("@mValue", MySqlDbType.Int32);

@@ -9,11 +9,11 @@ namespace RybFerma
             set { app_dir = value; }
         }
 
-        static int timer;
+        static int timerInterval;
         public static int TimerInterval
         {
-            get { return timer; }
-            set { timer = value; }
+            get { return timerInterval; }
+            set { timerInterval = value; }
         }
 
 

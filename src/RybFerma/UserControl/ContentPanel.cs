@@ -174,7 +174,7 @@ namespace RybFerma
         private void dataRow01_ValueChanged(object sender, EventArgs e)
         {
             dColKormSutki.Value = dRybMassa.Value * dNormKormProc.Value / 100;
-            dColWaterSutki.Value = 5 * (decimal)dRybMassa.Value + 250;
+            dColWaterSutki.Value = 5 * dRybMassa.Value + 250;
             dColWaterOnePeriod.Value = dColWaterSutki.Value / 5;
         }
         // Измениние  количества кормлений
