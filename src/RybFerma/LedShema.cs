@@ -28,27 +28,21 @@ namespace RybFerma
 
             if (_Value)
             {
-                try
+                this.Invalidate();
+
+                if (pulseCountInc) pulseCount += 10;
+                else pulseCount -= 10;
+                if (pulseCount > 200)
                 {
-                    this.Invalidate();
+                    pulseCountInc = false;
+                    pulseCount = 200;
 
-                    if (pulseCountInc) pulseCount += 10;
-                    else pulseCount -= 10;
-                    if (pulseCount > 200)
-                    {
-                        pulseCountInc = false;
-                        pulseCount = 200;
-
-                    }
-                    if (pulseCount < 50)
-                    {
-                        pulseCountInc = true;
-                        pulseCount = 50;
-
-                    }
                 }
-                finally
+                if (pulseCount < 50)
                 {
+                    pulseCountInc = true;
+                    pulseCount = 50;
+
                 }
             }
         }

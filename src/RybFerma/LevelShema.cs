@@ -13,7 +13,7 @@ namespace RybFerma
 
         protected readonly Color m_BackColor = Color.White;
 
-        private ushort n, o, q, r, u;
+        private ushort _procentNormU, _procentSU, _procentNU, _Minimum, _Maximum;
 
         public LevelShema()
         {
@@ -28,28 +28,28 @@ namespace RybFerma
         }
         public ushort procentNormU
         {
-            get { return n; }
-            set { n = value; }
+            get { return _procentNormU; }
+            set { _procentNormU = value; }
         }
         public ushort procentSU
         {
-            get { return o; }
-            set { o = value; }
+            get { return _procentSU; }
+            set { _procentSU = value; }
         }
         public ushort procentNU
         {
-            get { return q; }
-            set { q = value; }
+            get { return _procentNU; }
+            set { _procentNU = value; }
         }
         public ushort Minimum
         {
-            get { return r; }
-            set { r = value; }
+            get { return _Minimum; }
+            set { _Minimum = value; }
         }
         public ushort Maximum
         {
-            get { return u; }
-            set { u = value; }
+            get { return _Maximum; }
+            set { _Maximum = value; }
         }
 
         void RefreshPic()

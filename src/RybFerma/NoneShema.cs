@@ -6,7 +6,6 @@ namespace RybFerma
 {
     public class NoneShema : System.Windows.Forms.UserControl
     {
-        #region CheckForBusy
         private ushort _Value = 0;
         private ushort _Value2 = 0;
         private ushort _Value3 = 0;
@@ -153,7 +152,6 @@ namespace RybFerma
             this.ResumeLayout(false);
 
         }
-        #endregion
         #endregion
         protected override void OnPaintBackground(PaintEventArgs e)
         {
