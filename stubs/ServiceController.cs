@@ -49,10 +49,15 @@ namespace System.ServiceProcess
                 throw new InvalidOperationException("Служба " + ServiceName + " не установлена на этом компьютере.");
         }
 
-        public void WaitForStatus(ServiceControllerStatus desiredStatus)
+        public void WaitForStatus(ServiceControllerStatus desiredStatus, TimeSpan timeout)
         {
-            if (Status != desiredStatus)
-                throw new InvalidOperationException("Служба " + ServiceName + " не перешла в состояние " + desiredStatus + ".");
+            DateTime end = DateTime.Now + timeout;
+            while (Status != desiredStatus)
+            {
+                if (DateTime.Now >= end)
+                    throw new TimeoutException("Служба " + ServiceName + " не перешла в состояние " + desiredStatus + ".");
+                System.Threading.Thread.Sleep(250);
+            }
         }
     }
 }

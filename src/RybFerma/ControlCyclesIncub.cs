@@ -380,8 +380,9 @@ FROM processincub WHERE id=4";
                     }
                 }
             }
-            catch
+            catch (Exception e3)
             {
+                WorkData.AddLogError("ControlCyclesIncub.DataRefreshAll:\r\n" + e3.StackTrace + "\r\n" + e3.Source + "\r\n" + e3.Message);
                 _CycleTime1 = 0;
                 _Cycle1Time1 = 0;
                 _Cycle1Time2 = 0;
@@ -439,8 +440,9 @@ FROM processincub WHERE id=4";
                     }
                 }
             }
-            catch
+            catch (Exception e3)
             {
+                WorkData.AddLogError("ControlCyclesIncub.DataRefresh:\r\n" + e3.StackTrace + "\r\n" + e3.Source + "\r\n" + e3.Message);
                 _workCycleTime1 = 0;
                 _workCycle1Time1 = 0;
                 _workCycle1Time2 = 0;

@@ -149,8 +149,9 @@ FROM processspawning WHERE id=5";
                     }
                 }
             }
-            catch
+            catch (Exception e3)
             {
+                WorkData.AddLogError("ControlCyclesSpawning.DataRefreshAll:\r\n" + e3.StackTrace + "\r\n" + e3.Source + "\r\n" + e3.Message);
                 _CycleTime1 = 0;
                 _CycleTime2 = 0;
                 _CycleTime3 = 0;
@@ -191,8 +192,9 @@ FROM processspawning WHERE id=5";
                     }
                 }
             }
-            catch
+            catch (Exception e3)
             {
+                WorkData.AddLogError("ControlCyclesSpawning.DataRefresh:\r\n" + e3.StackTrace + "\r\n" + e3.Source + "\r\n" + e3.Message);
                 _workCycleTime1 = 0;
                 _workCycleTime2 = 0;
                 _workCycleTime3 = 0;

@@ -2053,7 +2053,7 @@ namespace RybFerma
                             try
                             {
                                 sc.Start();
-                                sc.WaitForStatus(ServiceControllerStatus.Running);
+                                sc.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(30));
                                 if (sc.Status == ServiceControllerStatus.Running)
                                 {
                                     if (slInfoSost1.ToolTipText != "Служба windows " + Server1 + " работает.")
@@ -2109,7 +2109,7 @@ namespace RybFerma
                             try
                             {
                                 sc.Start();
-                                sc.WaitForStatus(ServiceControllerStatus.Running);
+                                sc.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(30));
                                 if (sc.Status == ServiceControllerStatus.Running)
                                 {
                                     if (slInfoSost2.ToolTipText != "Служба windows " + Server2 + " работает.")
@@ -2165,7 +2165,7 @@ namespace RybFerma
                             try
                             {
                                 sc.Start();
-                                sc.WaitForStatus(ServiceControllerStatus.Running);
+                                sc.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(30));
                                 if (sc.Status == ServiceControllerStatus.Running)
                                 {
                                     if (slInfoSost3.ToolTipText != "Служба windows " + Server3 + " работает.")
@@ -3068,7 +3068,7 @@ namespace RybFerma
 
         private void FormMain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (CloseApplication)
+            if (CloseApplication || e.CloseReason == CloseReason.WindowsShutDown)
             {
                 e.Cancel = false;
             }

@@ -57,31 +57,42 @@ namespace RybFerma
         protected void ClearFileOldYear(String FName)
         {
             string tmpF = Path.GetTempFileName();
-            String FNno = Utils.NameBakFile(FName);
-
-            // не выполняем, если файл архива уже существует
-            if (FNno != "" && !Utils.ExistsFile(FNno))
+            try
             {
-                using (StreamReader sr = new StreamReader(FName, System.Text.Encoding.GetEncoding(1251)))
+                String FNno = Utils.NameBakFile(FName);
+
+                // не выполняем, если файл архива уже существует
+                if (FNno != "" && !Utils.ExistsFile(FNno))
                 {
-                    using (StreamWriter sw1 = new StreamWriter(FNno, true, System.Text.Encoding.GetEncoding(1251)))
+                    using (StreamReader sr = new StreamReader(FName, System.Text.Encoding.GetEncoding(1251)))
                     {
-                        using (StreamWriter sw2 = new StreamWriter(tmpF, true, System.Text.Encoding.GetEncoding(1251)))
+                        using (StreamWriter sw1 = new StreamWriter(FNno, true, System.Text.Encoding.GetEncoding(1251)))
                         {
-                            String line;
-                            while ((line = sr.ReadLine()) != null)
+                            using (StreamWriter sw2 = new StreamWriter(tmpF, true, System.Text.Encoding.GetEncoding(1251)))
                             {
-                                if (IsCurrentYear(line))
-                                    sw2.WriteLine(line);
-                                else
-                                    sw1.WriteLine(line);
+                                String line;
+                                while ((line = sr.ReadLine()) != null)
+                                {
+                                    if (IsCurrentYear(line))
+                                        sw2.WriteLine(line);
+                                    else
+                                        sw1.WriteLine(line);
+                                }
                             }
                         }
                     }
+                    //
+                    Utils.DeleteFile(FName);
+                    Utils.MoveFile(tmpF, FName);
                 }
-                //
-                Utils.DeleteFile(FName);
-                Utils.MoveFile(tmpF, FName);
+            }
+            catch (Exception e3)
+            {
+                WorkData.AddLogError("ClearFileOldYear:\r\n" + e3.StackTrace + "\r\n" + e3.Source + "\r\n" + e3.Message);
+            }
+            finally
+            {
+                Utils.DeleteFile(tmpF);
             }
         }
 
@@ -99,7 +110,7 @@ namespace RybFerma
             timerView.Enabled = false;
         }
 
-        private void LoadFileStream(string filename, ref TextBox tb)
+        private bool LoadFileStream(string filename, ref TextBox tb)
         {
             try
             {
@@ -109,15 +120,17 @@ namespace RybFerma
                     while (!sr.EndOfStream)
                         txt += sr.ReadLine() + "\r\n";
                 }
-                if (tb.Text.Length != txt.Length)
+                if (tb.Text != txt)
                 {
                     tb.Text = txt;
                     tb.SelectionStart = tb.TextLength;
                     tb.ScrollToCaret();
                 }
+                return true;
             }
             catch
             {
+                return false;
             }
         }
 
@@ -133,7 +146,7 @@ namespace RybFerma
                     if (DateTimeProcessMSG != dt)
                     {
                         DateTimeProcessMSG = dt;
-                        LoadFileStream(AppDir + "\\DataLog\\" + ProcessName + ".msg", ref this.txtMessages);
+                        if (!LoadFileStream(AppDir + "\\DataLog\\" + ProcessName + ".msg", ref this.txtMessages)) DateTimeProcessMSG = null;
                     }
                 }
                 else
@@ -141,7 +154,7 @@ namespace RybFerma
                     if (Utils.ExistsFile(AppDir + "\\DataLog\\" + ProcessName + ".msg"))
                     {
                         DateTimeProcessMSG = Utils.DateTimeFile(AppDir + "\\DataLog\\" + ProcessName + ".msg");
-                        LoadFileStream(AppDir + "\\DataLog\\" + ProcessName + ".msg", ref this.txtMessages);
+                        if (!LoadFileStream(AppDir + "\\DataLog\\" + ProcessName + ".msg", ref this.txtMessages)) DateTimeProcessMSG = null;
                     }
                 }
 
@@ -152,7 +165,7 @@ namespace RybFerma
                     if (DateTimeProcessERR != dt)
                     {
                         DateTimeProcessERR = dt;
-                        LoadFileStream(AppDir + "\\DataLog\\" + ProcessName + ".err", ref this.txtError);
+                        if (!LoadFileStream(AppDir + "\\DataLog\\" + ProcessName + ".err", ref this.txtError)) DateTimeProcessERR = null;
                     }
                 }
                 else
@@ -160,7 +173,7 @@ namespace RybFerma
                     if (Utils.ExistsFile(AppDir + "\\DataLog\\" + ProcessName + ".err"))
                     {
                         DateTimeProcessERR = Utils.DateTimeFile(AppDir + "\\DataLog\\" + ProcessName + ".err");
-                        LoadFileStream(AppDir + "\\DataLog\\" + ProcessName + ".err", ref this.txtError);
+                        if (!LoadFileStream(AppDir + "\\DataLog\\" + ProcessName + ".err", ref this.txtError)) DateTimeProcessERR = null;
                     }
                 }
             }
@@ -205,9 +218,9 @@ namespace RybFerma
                         }
                     }
 
-                    Utils.AddFile(tf, s1, false);
-                    if (s2 != "")
-                        Utils.AddFile(fa, s2, true);
+                    // журнал переписываем, только если история сохранена в архиве
+                    if (s2 == "" || Utils.AddFile(fa, s2, true))
+                        Utils.AddFile(tf, s1, false);
                 }
             }
             finally
@@ -234,9 +247,8 @@ namespace RybFerma
                         s1 = txtError.Lines[i] + "\r\n" + s1;
                     }
 
-                    Utils.AddFile(tf, "", false);
-                    if (s1 != "")
-                        Utils.AddFile(fa, s1, true);
+                    if (s1 == "" || Utils.AddFile(fa, s1, true))
+                        Utils.AddFile(tf, "", false);
                 }
             }
             finally

@@ -41,7 +41,8 @@ namespace RybFerma
         /// <param name="FileLogs"></param>
         /// <param name="log"></param>
         /// <param name="append">true - дописать в конец файла, false - записать файл заново</param>
-        public static void AddFile(string FileLogs, string log, bool append)
+        /// <returns>true, если значение записано</returns>
+        public static bool AddFile(string FileLogs, string log, bool append)
         {
             try
             {
@@ -50,9 +51,11 @@ namespace RybFerma
                     sr.Write(log);
                     sr.Flush();
                 }
+                return true;
             }
             catch
             {
+                return false;
             }
         }
         public static bool VerifyPath(string _path)

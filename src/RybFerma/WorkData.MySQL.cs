@@ -324,31 +324,38 @@ namespace RybFerma
 
         public static void ListProcessSost(ref Dictionary<int, WorkProcessSost> result)
         {
-            using (MySqlConnection connection = new MySqlConnection(ConnStrSQL))
+            try
             {
-                connection.Open();
-
-                MySqlCommand command = new MySqlCommand("SELECT id, NameProcess, SostProcess FROM workprocess", connection);
-
-                using (MySqlDataReader reader = command.ExecuteReader())
+                using (MySqlConnection connection = new MySqlConnection(ConnStrSQL))
                 {
-                    while (reader.Read())
+                    connection.Open();
+
+                    MySqlCommand command = new MySqlCommand("SELECT id, NameProcess, SostProcess FROM workprocess", connection);
+
+                    using (MySqlDataReader reader = command.ExecuteReader())
                     {
-                        try
+                        while (reader.Read())
                         {
-                            result[reader.GetInt32(0)] = new WorkProcessSost( reader.GetInt32(0),  reader.GetString(1),  reader.GetInt32(2));
-                        }
-                        catch (KeyNotFoundException)
-                        {
-                             result.Add(reader.GetInt32(0),new WorkProcessSost(reader.GetInt32(0), reader.GetString(1), reader.GetInt32(2)));
-                        }
-                        catch
-                        {
+                            try
+                            {
+                                result[reader.GetInt32(0)] = new WorkProcessSost( reader.GetInt32(0),  reader.GetString(1),  reader.GetInt32(2));
+                            }
+                            catch (KeyNotFoundException)
+                            {
+                                 result.Add(reader.GetInt32(0),new WorkProcessSost(reader.GetInt32(0), reader.GetString(1), reader.GetInt32(2)));
+                            }
+                            catch (Exception e2)
+                            {
+                                AddLogError("ListProcessSost:\r\n" + e2.StackTrace + "\r\n" + e2.Source + "\r\n" + e2.Message);
+                            }
                         }
                     }
                 }
             }
-
+            catch (Exception e3)
+            {
+                AddLogError("ListProcessSost:\r\n" + e3.StackTrace + "\r\n" + e3.Source + "\r\n" + e3.Message);
+            }
         }
 
         public static dataMessageWait GetProcessSpawningMessageWait()

@@ -25,6 +25,14 @@ namespace RybFerma.Tests
 
             WorkData.ProcessStop(10);
             Assert.False(WorkData.IsProcessStarted(10));
+
+            string conn = WorkData.ConnStrSQL;
+            WorkData.ConnStrSQL = TestData.DeadServer();
+            list.Clear();
+            WorkData.ListProcessSost(ref list);
+            WorkData.ConnStrSQL = conn;
+            Assert.Empty(list);
+            Assert.Contains("ListProcessSost", TestData.ErrorLog());
         }
 
         [Fact]

@@ -69,6 +69,22 @@ namespace RybFerma.Tests
         }
 
         [Fact]
+        public void ClosingMinimisesTheWindowButWindowsShutdownClosesIt()
+        {
+            using (FormMain form = OpenMainWindow())
+            {
+                form.Close();
+                Assert.False(form.IsDisposed);
+                Assert.True(form.Visible);
+
+                FormClosingEventArgs shutdown = new FormClosingEventArgs(CloseReason.WindowsShutDown, false);
+                typeof(FormMain).GetMethod("FormMain_FormClosing", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(form, new object[] { form, shutdown });
+                Assert.False(shutdown.Cancel);
+            }
+        }
+
+        [Fact]
         public void ProcessButtonOpensItsTab()
         {
             using (FormMain form = OpenMainWindow())

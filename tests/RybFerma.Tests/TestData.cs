@@ -23,6 +23,19 @@ namespace RybFerma.Tests
             return dir;
         }
 
+        /// <summary> Строка подключения к недоступному серверу базы </summary>
+        public static string DeadServer()
+        {
+            return new MySqlConnectionStringBuilder(WorkData.ConnStrSQL) { Port = 1 }.ConnectionString;
+        }
+
+        /// <summary> Журнал ошибок программы за сегодня </summary>
+        public static string ErrorLog()
+        {
+            string f = Path.Combine(WorkData.AppDir, "DataLog", "Error_RybFerma_" + DateTime.Now.ToString("dd-MM-yyyy") + ".log");
+            return File.Exists(f) ? File.ReadAllText(f, System.Text.Encoding.GetEncoding(1251)) : "";
+        }
+
         /// <summary> Одно значение запроса к базе rybferma </summary>
         public static object Scalar(string sql)
         {

@@ -1,6 +1,8 @@
 using System;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
+using System.Text;
 using System.Windows.Forms;
 using RybFerma.Class;
 using RybFerma.Controls;
@@ -67,6 +69,12 @@ namespace RybFerma.Tests
             Assert.EndsWith("[" + 2.5m.ToString("f3") + "ч.]", Find<Label>(view, "labelCycle2").Text);
             view.Stop();
             WorkData.MySQLProcedure("CALL ProcessIncubStop(4);");
+
+            string conn = WorkData.ConnStrSQL;
+            WorkData.ConnStrSQL = TestData.DeadServer();
+            new ImagesIncub().Dispose();
+            WorkData.ConnStrSQL = conn;
+            Assert.Contains("ControlCyclesIncub.DataRefreshAll", TestData.ErrorLog());
         }
 
         [Fact]
@@ -155,6 +163,68 @@ namespace RybFerma.Tests
             pipe.Dispose();
             Assert.False(ledPulse.Enabled);
             Assert.False(pipePulse.Enabled);
+        }
+
+        private static void WriteLog(string file, params string[] lines)
+        {
+            File.WriteAllText(file, string.Join("\r\n", lines) + "\r\n", Encoding.GetEncoding(1251));
+        }
+
+        /// <summary> Как оператор: кнопка очистки, затем OK в окне подтверждения </summary>
+        private static void ClearConfirmed(Button clear)
+        {
+            Timer ok = new Timer { Interval = 300 };
+            ok.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    foreach (Control c in f.Controls)
+                        if (c is Button && c.Text == "OK") { ok.Stop(); ((Button)c).PerformClick(); return; }
+            };
+            ok.Start();
+            clear.PerformClick();
+            ok.Dispose();
+        }
+
+        [Fact]
+        public void ProcessLogFollowsTheFileAndClearMovesHistoryToArc()
+        {
+            Encoding cp1251 = Encoding.GetEncoding(1251);
+            string msg = Path.Combine(WorkData.AppDir, "DataLog", "ProcessProduct.msg");
+            WriteLog(msg, "2026-12-01 08:00:00\tЗАПУСК РЕЖИМА [1]", "2026-12-01 08:00:01\tстрока один");
+            using (Form form = new Form())
+            {
+                ProcessMessager log = new ProcessMessager { AppDir = WorkData.AppDir, ProcessName = "ProcessProduct" };
+                form.Controls.Add(log);
+                form.Show();
+                log.Start();
+                TextBox text = Find<TextBox>(log, "txtMessages");
+                Assert.True(DeviceTests.WaitFor(() => text.Text.Contains("строка один")));
+
+                WriteLog(msg, "2026-12-01 08:00:00\tЗАПУСК РЕЖИМА [1]", "2026-12-01 08:00:01\tстрока два!");
+                File.SetLastWriteTime(msg, DateTime.Now.AddMinutes(1));
+                Assert.True(DeviceTests.WaitFor(() => text.Text.Contains("строка два!")));
+
+                using (FileStream busy = new FileStream(msg, FileMode.Append, FileAccess.Write, FileShare.None))
+                {
+                    byte[] line = cp1251.GetBytes("2026-12-01 09:00:00\tЗАПУСК РЕЖИМА [2]\r\n2026-12-01 09:00:01\tстрока три\r\n");
+                    busy.Write(line, 0, line.Length);
+                    busy.Flush();
+                    DateTime until = DateTime.Now.AddSeconds(1);
+                    DeviceTests.WaitFor(() => DateTime.Now > until);
+                }
+                Assert.True(DeviceTests.WaitFor(() => text.Text.Contains("строка три")));
+
+                Button clear = Find<Button>(log, "buttonMSG");
+                ClearConfirmed(clear);
+                Assert.Contains("строка два!", File.ReadAllText(msg, cp1251));
+
+                Directory.CreateDirectory(Path.Combine(WorkData.AppDir, "DataLog", "Arc"));
+                ClearConfirmed(clear);
+                Assert.DoesNotContain("строка два!", File.ReadAllText(msg, cp1251));
+                Assert.Contains("строка три", File.ReadAllText(msg, cp1251));
+                string arc = Path.Combine(WorkData.AppDir, "DataLog", "Arc", "ProcessProduct" + DateTime.Now.ToString("yyyyMMdd") + ".msg");
+                Assert.Contains("строка два!", File.ReadAllText(arc, cp1251));
+            }
         }
 
         [Fact]
