@@ -61,6 +61,11 @@ namespace RybFermaSensors
                         {
                             SostOnOff = tRes.value > 0;
                         }
+                        if (tRes.id == -1)
+                        {
+                            MsgError = String.Format("Ошибка чтения данных устройства [{0}]", IDRead.ToString());
+                            return false;
+                        }
                         if (IDDSost != -1)
                         {
                             ReadDataForID tStatus = RybFermaSensors.RybFermaMySQL.MySQLReadDB_ReadData(connSQLString, IDDSost);
@@ -93,8 +98,9 @@ namespace RybFermaSensors
                 }
 
             }
-            catch
+            catch (Exception ex)
             {
+                MsgError = ex.Message;
                 return false;
             }
             return true;
@@ -109,8 +115,9 @@ namespace RybFermaSensors
                 else
                     MsgError = "Ошибка не определен параметр connSQLString для устройства [" + ID.ToString() + "]";
             }
-            catch
+            catch (Exception ex)
             {
+                MsgError = ex.Message;
                 return false;
             }
             return MsgError == "";

@@ -346,7 +346,9 @@ namespace RybFermaSensors
         {
             if (ReadValues())
             {
-                CountTiksDay = RybFermaMySQL.MySQLCounterMeters(connSQLString, CountTiks, ID);
+                UInt16? countDay = RybFermaMySQL.MySQLCounterMeters(connSQLString, CountTiks, ID);
+                if (countDay == null) return false;
+                CountTiksDay = (ushort)countDay;
                 return true;
             }
             else return false;

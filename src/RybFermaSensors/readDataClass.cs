@@ -291,7 +291,7 @@ namespace RybFermaSensors
             return NewDataRead;
         }
 
-        public static UInt16 MySQLCounterMeters(String ConnStrSQL, UInt16 curCounts, int id)
+        public static UInt16? MySQLCounterMeters(String ConnStrSQL, UInt16 curCounts, int id)
         {
             UInt16 RValue = 0;
             try
@@ -312,7 +312,7 @@ namespace RybFermaSensors
                     RValue = Utils.ObjToUInt16(cmd.Parameters["@mValue"].Value);
                 }
             }
-            catch { return RValue; }
+            catch { return null; }
             return RValue;
 
         }

@@ -27,7 +27,7 @@ namespace RybFerma.Tests
             Assert.False(WorkData.IsProcessStarted(10));
 
             string conn = WorkData.ConnStrSQL;
-            WorkData.ConnStrSQL = TestData.DeadServer();
+            WorkData.ConnStrSQL = conn.Replace("port=3306", "port=1");
             list.Clear();
             WorkData.ListProcessSost(ref list);
             WorkData.ConnStrSQL = conn;
@@ -104,8 +104,9 @@ namespace RybFerma.Tests
         public void DayCounterKeepsTheFirstCountOfTheDay()
         {
             int meter = new Random().Next(1000, 30000);
-            Assert.Equal(1000, RybFermaMySQL.MySQLCounterMeters(WorkData.ConnStrSQL, 1000, meter));
-            Assert.Equal(1000, RybFermaMySQL.MySQLCounterMeters(WorkData.ConnStrSQL, 1250, meter));
+            Assert.Equal((ushort)1000, RybFermaMySQL.MySQLCounterMeters(WorkData.ConnStrSQL, 1000, meter));
+            Assert.Equal((ushort)1000, RybFermaMySQL.MySQLCounterMeters(WorkData.ConnStrSQL, 1250, meter));
+            Assert.Null(RybFermaMySQL.MySQLCounterMeters(WorkData.ConnStrSQL.Replace("port=3306", "port=1"), 1250, meter));
         }
     }
 }

@@ -119,6 +119,10 @@ namespace RybFerma.Tests
             WorkData.InitValve(WorkData.ConnStrSQL, dir, "KE_PPP", ref kePPP);
             Assert.Equal("", RybFermaMySQL.WriteToSQL_Valve(WorkData.ConnStrSQL, kePPP, 0));
             Assert.NotEqual("", RybFermaMySQL.WriteToSQL_Valve(WorkData.ConnStrSQL.Replace("port=3306", "port=1"), kePPP, 0));
+
+            kePPP.connSQLString = WorkData.ConnStrSQL.Replace("port=3306", "port=1");
+            Assert.False(kePPP.ReadValue());
+            Assert.NotEqual("", kePPP.MsgError);
         }
 
         [Fact]

@@ -23,12 +23,6 @@ namespace RybFerma.Tests
             return dir;
         }
 
-        /// <summary> Строка подключения к недоступному серверу базы </summary>
-        public static string DeadServer()
-        {
-            return new MySqlConnectionStringBuilder(WorkData.ConnStrSQL) { Port = 1 }.ConnectionString;
-        }
-
         /// <summary> Журнал ошибок программы за сегодня </summary>
         public static string ErrorLog()
         {

@@ -71,7 +71,7 @@ namespace RybFerma.Tests
             WorkData.MySQLProcedure("CALL ProcessIncubStop(4);");
 
             string conn = WorkData.ConnStrSQL;
-            WorkData.ConnStrSQL = TestData.DeadServer();
+            WorkData.ConnStrSQL = conn.Replace("port=3306", "port=1");
             new ImagesIncub().Dispose();
             WorkData.ConnStrSQL = conn;
             Assert.Contains("ControlCyclesIncub.DataRefreshAll", TestData.ErrorLog());
