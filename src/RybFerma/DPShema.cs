@@ -61,13 +61,13 @@ namespace RybFerma
 
             if (Value > 0)
             {
-                e.Graphics.FillPolygon(new SolidBrush(ButtonColorEnable), pointArray);
+                using (SolidBrush brush = new SolidBrush(ButtonColorEnable)) e.Graphics.FillPolygon(brush, pointArray);
             }
             else
             {
-                e.Graphics.FillPolygon(new SolidBrush(ButtonColorDisabled), pointArray);
+                using (SolidBrush brush = new SolidBrush(ButtonColorDisabled)) e.Graphics.FillPolygon(brush, pointArray);
             }
-            e.Graphics.DrawPolygon(new Pen(Color.Black, pw), pointArray);
+            using (Pen pen = new Pen(Color.Black, pw)) e.Graphics.DrawPolygon(pen, pointArray);
         }
         void RefreshPic()
         {

@@ -56,15 +56,15 @@ namespace RybFerma
             if (_Value)
             {
                 RectangleF r = new RectangleF(1, 1, this.Width - 3, this.Height - 3);
-                PaintShape(g, new LinearGradientBrush(r, ButtonColorEnable, ButtonColorEnableBottom, LinearGradientMode.Vertical), r);
+                using (LinearGradientBrush brush = new LinearGradientBrush(r, ButtonColorEnable, ButtonColorEnableBottom, LinearGradientMode.Vertical)) PaintShape(g, brush, r);
             }
             else
             {
-                PaintShape(g, new SolidBrush(ButtonColorDisabled), new RectangleF(1, 1, this.Width - 3, this.Height - 3));
+                using (SolidBrush brush = new SolidBrush(ButtonColorDisabled)) PaintShape(g, brush, new RectangleF(1, 1, this.Width - 3, this.Height - 3));
             }
 
             // Draw the border
-            g.DrawEllipse(new Pen(BorderColor(), 2), new RectangleF(1, 1, this.Width - 3, this.Height - 3));
+            using (Pen pen = new Pen(BorderColor(), 2)) g.DrawEllipse(pen, new RectangleF(1, 1, this.Width - 3, this.Height - 3));
 
         }
         protected virtual void PaintShape(Graphics g, Pen p, RectangleF rectangle)

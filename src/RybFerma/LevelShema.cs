@@ -81,8 +81,8 @@ namespace RybFerma
             Color C = m_Color;
             if (Value < procentSU) C = m_ColorWar;
             if (Value < procentNU) C = m_ColorErr;
-            dc.FillRectangle(new SolidBrush(Color.Black), 1, 1, this.Width - 2, this.Height - 2);
-            dc.FillRectangle(new SolidBrush(m_BackColor), 3, 3, this.Width - 6, this.Height - 6);
+            using (SolidBrush brush = new SolidBrush(Color.Black)) dc.FillRectangle(brush, 1, 1, this.Width - 2, this.Height - 2);
+            using (SolidBrush backBrush = new SolidBrush(m_BackColor)) dc.FillRectangle(backBrush, 3, 3, this.Width - 6, this.Height - 6);
             if (Minimum == Maximum || (Value - Minimum) == 0) return;
             int w = this.Width - 6;
             int h;
@@ -90,7 +90,7 @@ namespace RybFerma
             int y = this.Height - 3;
             h = ((Value - Minimum) * (this.Height - 6)) / (Maximum - Minimum);
 
-            dc.FillRectangle(new SolidBrush(C), x, y - h, w, h);
+            using (SolidBrush brush = new SolidBrush(C)) dc.FillRectangle(brush, x, y - h, w, h);
 
         }
     }

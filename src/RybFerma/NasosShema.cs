@@ -34,12 +34,12 @@ namespace RybFerma
             if (Value > 0)
             {
 
-                e.Graphics.FillEllipse(new SolidBrush(ButtonColorEnableBottom), recOval);
+                using (SolidBrush brush = new SolidBrush(ButtonColorEnableBottom)) e.Graphics.FillEllipse(brush, recOval);
 
             }
             else
             {
-                e.Graphics.FillEllipse(new SolidBrush(ButtonColorDisabled), recOval);
+                using (SolidBrush brush = new SolidBrush(ButtonColorDisabled)) e.Graphics.FillEllipse(brush, recOval);
             }
             int R = this.Width / 2 - (this.Width / 5);
             int w2 = this.Width / 2;
@@ -54,11 +54,11 @@ namespace RybFerma
             tPoints[3] = new Point(tPoints[0].X, tPoints[0].Y);
             if (Value > 0)
             {
-                e.Graphics.FillPolygon(new SolidBrush(Color.White), tPoints);
+                using (SolidBrush brush = new SolidBrush(Color.White)) e.Graphics.FillPolygon(brush, tPoints);
             }
             else
             {
-                e.Graphics.FillPolygon(new SolidBrush(Color.Gray), tPoints);
+                using (SolidBrush brush = new SolidBrush(Color.Gray)) e.Graphics.FillPolygon(brush, tPoints);
             }
 
         }

@@ -45,7 +45,7 @@ namespace RybFerma
         protected double _ValueMin = 0;
         protected double _ValueFloat = 0;
         protected double _ValueTemperature = 0;
-        protected ushort _ValueXData = 0;
+        protected ushort _ValueXData = 1;
 
         public OxygenShema()
         {
@@ -76,7 +76,7 @@ namespace RybFerma
         }
 
         [System.ComponentModel.Category("Вид")]
-        [System.ComponentModel.DefaultValue(typeof(Color), "White")]
+        [System.ComponentModel.DefaultValue(typeof(Color), "LightBlue")]
         [System.ComponentModel.Description("Цвет значение кислорода при нормальном значении кислорода")]
         [System.ComponentModel.DisplayName("Цвет нормального значения ")]
         public Color ValueNormColor
@@ -288,9 +288,9 @@ namespace RybFerma
             g.SmoothingMode = SmoothingMode.HighQuality;
 
             //Фон
-            g.FillRectangle(new SolidBrush(_ValueBColor), 1, 1, Width - 2, Height - 2);
+            using (SolidBrush brush = new SolidBrush(_ValueBColor)) g.FillRectangle(brush, 1, 1, Width - 2, Height - 2);
             //экран
-            g.DrawRectangle(new Pen(_ValueColor), 1, 1, Width - 2, Height - 2);
+            using (Pen pen = new Pen(_ValueColor)) g.DrawRectangle(pen, 1, 1, Width - 2, Height - 2);
             //Угловое минимальное значение
             DrawText(g, _ValueTextMin, _ValueFont1, _ValueMinColor, new RectangleF(2, 2, Width - 4, Height - 4), ContentAlignment.TopLeft);
             DrawText(g, _ValueTextMax, _ValueFont1, _ValueMaxColor, new RectangleF(2, 2, Width - 4, Height - 4), ContentAlignment.TopRight);
@@ -312,6 +312,7 @@ namespace RybFerma
             {
                 g.DrawString(_Text, _Font, Bh, rect, format);
             }
+            format.Dispose();
         }
 
         /// <summary>

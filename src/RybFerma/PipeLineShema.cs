@@ -204,6 +204,7 @@ namespace RybFerma
 
             TubeLine.Color = _DrawColor;
             g.DrawLine(TubeLine, P1, P2);
+            TubeLine.Dispose();
         }
 
         private void ReSize()

@@ -243,9 +243,9 @@ namespace RybFerma
             Graphics g = e.Graphics;
             g.SmoothingMode = SmoothingMode.HighQuality;
             //Фон
-            g.FillRectangle(new SolidBrush(_ValueBColor), 1, 1, Width - 2, Height - 2);
+            using (SolidBrush brush = new SolidBrush(_ValueBColor)) g.FillRectangle(brush, 1, 1, Width - 2, Height - 2);
             //экран
-            g.DrawRectangle(new Pen(_ValueColor), 1, 1, Width - 2, Height - 2);
+            using (Pen pen = new Pen(_ValueColor)) g.DrawRectangle(pen, 1, 1, Width - 2, Height - 2);
             //Угловая максимальная температура
             DrawText(g, _ValueText1, _ValueFont1, _ValueColor, new RectangleF(2, 2, Width - 4, Height / 2 - 4), ContentAlignment.TopRight);
             //Средняя Температура
@@ -267,6 +267,7 @@ namespace RybFerma
             {
                 g.DrawString(_Text, _Font, Bh, rect, format);
             }
+            format.Dispose();
         }
 
         /// <summary>

@@ -39,12 +39,12 @@ namespace RybFerma
             RectangleF rect=new RectangleF(half, half, this.Width-frameWidth, this.Height-frameWidth);
 
             if (Value>0) {
-                e.Graphics.FillEllipse(new SolidBrush(ButtonColorEnableBottom), rect);
+                using (SolidBrush brush = new SolidBrush(ButtonColorEnableBottom)) e.Graphics.FillEllipse(brush, rect);
             } else {
-                e.Graphics.FillEllipse(new SolidBrush(ButtonColorDisabled), rect);
+                using (SolidBrush brush = new SolidBrush(ButtonColorDisabled)) e.Graphics.FillEllipse(brush, rect);
             }
 
-            e.Graphics.DrawEllipse(new Pen(Color.Black, frameWidth), rect);
+            using (Pen pen = new Pen(Color.Black, frameWidth)) e.Graphics.DrawEllipse(pen, rect);
         }
     }
 }

@@ -38,10 +38,11 @@ namespace RybFerma
             Rectangle r = new Rectangle(Padding.Left, Padding.Top, Width - Padding.Horizontal - 1, Height - Padding.Vertical - 1);
             using (var Bb = new SolidBrush(TextBackColor)) g.FillRectangle(Bb, r);
             using (var Bt = new SolidBrush(TextTitleColor))
-                g.DrawString(_TextTitle, TextTitleFont, Bt, r, new StringFormat { Alignment = StringAlignment.Center });
+            using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center })
+                g.DrawString(_TextTitle, TextTitleFont, Bt, r, format);
             using (var Bv = new SolidBrush(TextValueColor))
-                g.DrawString(_ValueDay.ToString("F3") + " м³", TextValueFont, Bv, r,
-                    new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Far });
+            using (StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Far })
+                g.DrawString(_ValueDay.ToString("F3") + " м³", TextValueFont, Bv, r, format);
         }
     }
 }
